@@ -1,0 +1,6 @@
+using UnityEngine;
+
+public partial class Player_all : MonoBehaviour 
+{
+	public static int PlayerMax=104;
+}
