@@ -1,0 +1,63 @@
+using System;
+using System.Collections;
+using System.Collections.Generic;
+using System.IO;
+using System.Linq;
+using System.Reflection;
+using UnityEngine;
+using Xunit;
+
+[assembly: CollectionBehavior(DisableTestParallelization = true)]
+
+// One run of the start program, in this process: the game's static state as a new process has it, a fresh
+// PlayerPrefs file (or the one given, to go on after a restart), and the scenes started at `loading`.
+public sealed class Session
+{
+	private static readonly List<(FieldInfo field, object value)> Initial = typeof(Host).Assembly.GetTypes()
+		.Where(t => !t.ContainsGenericParameters)
+		.SelectMany(t => t.GetFields(BindingFlags.Static | BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.DeclaredOnly))
+		.Where(f => !f.IsLiteral && !f.IsInitOnly)
+		.Select(f => (f, f.GetValue(null))).ToList();
+
+	private readonly StringWriter output = new StringWriter();
+	private int read;
+	public readonly string Prefs;
+	public readonly Host Host;
+
+	public Session(string prefs = null)
+	{
+		foreach ((FieldInfo field, object value) in Initial)
+		{
+			if (value is IList list) list.Clear();
+			else field.SetValue(null, value);
+		}
+		Prefs = prefs ?? Path.Combine(Path.GetTempPath(), "prefs-" + Guid.NewGuid() + ".txt");
+		Environment.SetEnvironmentVariable("PLAYERPREFS_FILE", Prefs);
+		Environment.SetEnvironmentVariable("PLAY_NETWORK", "on");
+		Host = new Host(output);
+		Host.Start();
+	}
+
+	// What the start program printed for these commands.
+	public string Run(params string[] lines)
+	{
+		foreach (string line in lines) Host.Run(line);
+		string all = output.ToString();
+		string text = all.Substring(read);
+		read = all.Length;
+		return text;
+	}
+
+	// The text of the active label at that path (parent/name), colour codes stripped.
+	public string Label(string path)
+	{
+		UILabel label = Engine.Objects().Where(o => o.activeInHierarchy).Select(o => o.GetComponent<UILabel>())
+			.FirstOrDefault(l => l != null && (l.transform.parent?.gameObject.name + "/" + l.gameObject.name).EndsWith(path));
+		return label == null ? null : Host.Text(label.text);
+	}
+
+	public bool Active(string name)
+	{
+		return Engine.Objects().Any(o => o.name == name && o.activeInHierarchy);
+	}
+}
