@@ -89,13 +89,13 @@ public class Host
 		Engine.Frame(FrameTime);
 	}
 
-	// A couple of frames so that the scripts answer, and more while a scene loads.
-	private static void Settle()
+	// A couple of frames so that the scripts answer, and more while a scene loads, whose progress shows first.
+	private void Settle()
 	{
 		Frame();
 		Frame();
+		if (Engine.Loading) Changed();
 		for (int i = 0; i < 2000 && Engine.Loading; i++) Frame();
-		if (Engine.Loading) return;
 		Frame();
 		Frame();
 		PlayerPrefs.Save();

@@ -58,6 +58,11 @@ public sealed class Session
 
 	public bool Active(string name)
 	{
-		return Engine.Objects().Any(o => o.name == name && o.activeInHierarchy);
+		return Count(name) > 0;
+	}
+
+	public int Count(string name)
+	{
+		return Engine.Objects().Count(o => o.name == name && o.activeInHierarchy);
 	}
 }
