@@ -10,7 +10,7 @@ using Xunit;
 [assembly: CollectionBehavior(DisableTestParallelization = true)]
 
 // One run of the start program, in this process: the game's static state as a new process has it, a fresh
-// PlayerPrefs file (or the one given, to go on after a restart), and the scenes started at `loading`.
+// PlayerPrefs file (or the one given, to go on after a restart), Random seeded, and the scenes started at `loading`.
 public sealed class Session
 {
 	private static readonly List<(FieldInfo field, object value)> Initial = typeof(Host).Assembly.GetTypes()
@@ -24,7 +24,16 @@ public sealed class Session
 	public readonly string Prefs;
 	public readonly Host Host;
 
-	public Session(string prefs = null)
+	// A new game with 曹操 (redeemed by his code), in the city; saved, if given, first sets up the saved game.
+	public static Session InCity(Action saved = null, int seed = 0)
+	{
+		Session game = new Session(null, saved, seed);
+		game.Run("click UI_start_button_9", "type Input_name CC029999", "click UI_start_InputKey", "click UI_start_button_4",
+			"click UI_start_button_0", "click PlayerList_button", "click UI_start_button_1");
+		return game;
+	}
+
+	public Session(string prefs = null, Action saved = null, int seed = 0)
 	{
 		foreach ((FieldInfo field, object value) in Initial)
 		{
@@ -34,6 +43,8 @@ public sealed class Session
 		Prefs = prefs ?? Path.Combine(Path.GetTempPath(), "prefs-" + Guid.NewGuid() + ".txt");
 		Environment.SetEnvironmentVariable("PLAYERPREFS_FILE", Prefs);
 		Environment.SetEnvironmentVariable("PLAY_NETWORK", "on");
+		saved?.Invoke();
+		UnityEngine.Random.InitState(seed);
 		Host = new Host(output);
 		Host.Start();
 	}

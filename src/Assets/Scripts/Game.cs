@@ -1163,7 +1163,7 @@ public class Game : MonoBehaviour
     private void GetLargess()
     {
         int Charm_int = PlayerPrefs.GetInt("Charm_" + Player_all.Use_ID, 0);
-        int Calss_Int = PlayerPrefs.GetInt("Lv_" + Player_all.Use_ID, 0);
+        int Calss_Int = PlayerPrefs.GetInt("Lv_" + Player_all.Use_ID, 1);
         string str = string.Empty;
         string str1 = string.Empty;
         string str2 = string.Empty;
