@@ -6,7 +6,8 @@ using UnityEngine.Purchasing;
 
 // The scenes `loading`, `start` and `playing`, built in code as the editor would have saved them: which objects carry
 // which scripts, with their Num values, the prefabs that lists and effects copy, and an object for each field that a
-// script leaves empty. A panel's buttons and lists stand under the panel, so that a hidden panel can't be clicked.
+// script leaves empty. A panel's buttons and lists stand under the panel, so that a hidden panel can't be clicked;
+// a script that must run while its panel is hidden (Fire, UI_PlayerView_recruit, AppStore_obj) stands beside it.
 public static class Scenes
 {
 	public static void Loading()
@@ -101,12 +102,12 @@ public static class Scenes
 
 		all.Panel_tab4 = Dialog("Panel_tab4", all, 4);
 		Script<UI_tab4>("UI_tab4", all.Panel_tab4);
-		Script<AppStore_obj>("AppStore_obj", all.Panel_tab4, store =>
+		Script<AppStore_obj>("AppStore_obj", all, store =>
 		{
 			for (int i = 1; i <= 6; i++)
 			{
 				int pack = i;
-				UIButton buy = Script<UIButton>("button_Buy" + i, store, b => b.onClick = () => AppStore.Buy(pack));
+				UIButton buy = Script<UIButton>("button_Buy" + i, all.Panel_tab4, b => b.onClick = () => AppStore.Buy(pack));
 				typeof(AppStore_obj).GetField("button_Buy" + i).SetValue(store, buy);
 				typeof(AppStore_obj).GetField("label_Buy" + i).SetValue(store, Script<UILabel>("label_Buy" + i, buy));
 			}
@@ -147,7 +148,7 @@ public static class Scenes
 		Button<UI_PlayerView_delete_button>("UI_PlayerView_delete_button", all.Panel_dk_ApcDelete);
 
 		all.Panel_PlayerView_recruit = Dialog("Panel_PlayerView_recruit", all, 12);
-		Script<UI_PlayerView_recruit>("UI_PlayerView_recruit", all.Panel_PlayerView_recruit);
+		Script<UI_PlayerView_recruit>("UI_PlayerView_recruit", all, r => Fill(r, all.Panel_PlayerView_recruit));
 		for (int i = 0; i <= 1; i++) Button<UI_PlayerView_recruit_button>("UI_PlayerView_recruit_button_" + i, all.Panel_PlayerView_recruit, b => b.Num = i);
 
 		all.Panel_tab2 = Dialog("Panel_tab2", all, 2);
@@ -208,12 +209,13 @@ public static class Scenes
 		Open(8, all.Panel_fire_View);
 
 		all.Panel_War = Panel("Panel_War", all);
-		Script<Fire>("Fire", all.Panel_War, f =>
+		Script<Fire>("Fire", all, f =>
 		{
 			f.MainCamera_obj = Camera.main;
 			f.TagCamera_obj = Script<Camera>("TagCamera_obj", f, c => c.gameObject.AddComponent<UICamera>());
-			f.Player_list = Script<UIGrid>("Player_list", f);
-			f.Npc_list = Script<UIGrid>("Npc_list", f);
+			Fill(f, all.Panel_War, "label_");
+			f.Player_list = Script<UIGrid>("Player_list", all.Panel_War);
+			f.Npc_list = Script<UIGrid>("Npc_list", all.Panel_War);
 			f.Effect_obj_temp = new GameObject[10];
 			for (int i = 1; i <= 9; i++) f.Effect_obj_temp[i] = Prefab(Script<DestroyTimer>("Effect_obj_" + i, null, d => d.timer = 1f));
 			foreach (int i in new[] { 1, 2, 3, 4, 5, 11, 12, 13, 14, 15 })

@@ -50,7 +50,7 @@ public class Player_ApcArms : MonoBehaviour
 			Player_ApcArms.GetApcArms_on = true;
 			Player_ApcArms.GetApcArms_Type = Mathf.Clamp(Type, 1, 4);
 			Player_ApcArms.GetApcArms_ID = ID;
-			Player_ApcArms.GetApcArms_temp = 1;
+			Player_ApcArms.GetApcArms_temp = 0;
 		}
 	}
 
@@ -465,7 +465,7 @@ public class Player_ApcArms : MonoBehaviour
 		}
 		if (Player_ApcArms.GetApcArms_on)
 		{
-			if (Player_ApcArms.GetApcArms_temp < 30)
+			if (Player_ApcArms.GetApcArms_temp < 29)
 			{
 				Player_ApcArms.GetApcArms_temp++;
 				switch (Player_ApcArms.GetApcArms_Type)
