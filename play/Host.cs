@@ -168,12 +168,16 @@ public class Host
 		shown = now;
 	}
 
-	// The screen: the active panels, the labels and bars, and the buttons that a click reaches.
+	// The screen: the active panels, the labels, sprites and bars, and the buttons that a click reaches.
 	public void Show()
 	{
 		output.WriteLine("-- scene: " + SceneName());
 		output.WriteLine("panels: " + string.Join(", ", Engine.Objects().Where(o => o.activeInHierarchy && o.GetComponent<UIPanel>() != null).Select(o => o.name)));
 		foreach (UILabel l in Labels()) output.WriteLine(Name(l) + ": " + Text(l.text));
+		foreach (UISprite s in Engine.Objects().Where(o => o.activeInHierarchy).SelectMany(o => o.components.OfType<UISprite>()).Where(s => s.spriteName != string.Empty))
+		{
+			output.WriteLine(Name(s) + ": sprite " + s.spriteName);
+		}
 		foreach (UIScrollBar b in Engine.Objects().Where(o => o.activeInHierarchy).SelectMany(o => o.components.OfType<UIScrollBar>()))
 		{
 			output.WriteLine(Name(b) + ": value " + b.value.ToString("0.00", CultureInfo.InvariantCulture) + ", size " + b.barSize.ToString("0.00", CultureInfo.InvariantCulture));

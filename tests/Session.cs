@@ -59,12 +59,23 @@ public sealed class Session
 		return text;
 	}
 
-	// The text of the active label at that path (parent/name), colour codes stripped.
+	// The active component at that path (parent/name, or its end).
+	private static T Find<T>(string path) where T : Component
+	{
+		return Engine.Objects().Where(o => o.activeInHierarchy).Select(o => o.GetComponent<T>())
+			.FirstOrDefault(c => c != null && (c.transform.parent?.gameObject.name + "/" + c.gameObject.name).EndsWith(path));
+	}
+
+	// The text of the active label at that path, colour codes stripped.
 	public string Label(string path)
 	{
-		UILabel label = Engine.Objects().Where(o => o.activeInHierarchy).Select(o => o.GetComponent<UILabel>())
-			.FirstOrDefault(l => l != null && (l.transform.parent?.gameObject.name + "/" + l.gameObject.name).EndsWith(path));
+		UILabel label = Find<UILabel>(path);
 		return label == null ? null : Host.Text(label.text);
+	}
+
+	public string Sprite(string path)
+	{
+		return Find<UISprite>(path)?.spriteName;
 	}
 
 	public bool Active(string name)
