@@ -7,7 +7,7 @@ using UnityEngine.Purchasing;
 // The scenes `loading`, `start` and `playing`, built in code as the editor would have saved them: which objects carry
 // which scripts, with their Num values, the prefabs that lists and effects copy, and an object for each field that a
 // script leaves empty. A panel's buttons and lists stand under the panel, so that a hidden panel can't be clicked;
-// a script that must run while its panel is hidden (Fire, UI_PlayerView_recruit, AppStore_obj) stands beside it.
+// a script that must run while its panel is hidden (Fire, UI_PlayerView_recruit, AppStore_obj, UI_tab5) stands beside it.
 public static class Scenes
 {
 	public static void Loading()
@@ -114,17 +114,20 @@ public static class Scenes
 		});
 		Button<GpIap_button>("GpIap_button", all.Panel_tab4, b => b.TagButton_obj = Script<IAPButton>("TagButton_obj", b).gameObject);
 
+		Script<UI_tab5>("UI_tab5", all);
 		all.Panel_tab5 = Dialog("Panel_tab5", all, 5);
-		Script<UI_tab5>("UI_tab5", all.Panel_tab5);
 		all.Panel_tab_5_1 = Panel("Panel_tab_5_1", all.Panel_tab5);
 		Open(18, all.Panel_tab_5_1);
 		all.Panel_tab_5_2 = Panel("Panel_tab_5_2", all.Panel_tab5);
+		Button<UI_tab5>("UI_tab5_2", all.Panel_tab_5_2, b => b.Num = 2);
 		all.Panel_tab_5_3 = Panel("Panel_tab_5_3", all.Panel_tab5);
 		Open(20, all.Panel_tab5);
 		all.Panel_SeizePowerTip = Dialog("Panel_SeizePowerTip", all, 18);
 		Fill(all, all.Panel_SeizePowerTip, "label_SeizePowerTip_text");
+		Button<UI_tab5>("UI_tab5_1", all.Panel_SeizePowerTip, b => b.Num = 1);
 		all.Panel_dk_ReStart = Dialog("Panel_dk_ReStart", all, 20);
 		Fill(all, all.Panel_dk_ReStart, "label_dk_ReStart_tip");
+		Button<UI_tab5>("UI_tab5_3", all.Panel_dk_ReStart, b => b.Num = 3);
 
 		// Officers and army
 		all.Panel_tab1 = Dialog("Panel_tab1", all, 1);

@@ -135,7 +135,7 @@ public class CityTests
 		{
 			PlayerPrefs.SetInt("War_PL", 90);
 			PlayerPrefs.SetFloat("Largess_Timer", 5);
-		}, 2);
+		}, 1);
 		game.Run("wait 10");
 		Assert.StartsWith("收到君主赏赐", game.Label("Panel_tip/label_tip"));
 		Assert.Contains("96 银两 / 288 粮", game.Label("Panel_tip/label_tip"));
