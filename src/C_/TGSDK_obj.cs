@@ -91,6 +91,7 @@ public class TGSDK_obj : MonoBehaviour
         TGSDK.AdCloseCallback = (msg) =>
         {
             Log("AdCloseCallback : " + msg);
+            Game.GameReTurn();
         };
 
         TGSDK.AdClickCallback = (msg) =>
