@@ -41,6 +41,7 @@ public static class Scenes
 		start.PlayerList_button_obj = Prefab(Button<UI_start_PlayerList_button>("PlayerList_button", null));
 
 		start.Panel_PlayerUse = Panel("Panel_PlayerUse", start);
+		start.Panel_PlayerUse.gameObject.AddComponent<UI_start_PlayerUse>();
 		Fill(start, start.Panel_PlayerUse, "PlayerUse_");
 		StartButton(1, start.Panel_PlayerUse);
 		StartButton(6, start.Panel_PlayerUse);

@@ -369,15 +369,23 @@ namespace UnityEngine
 	public static class Application
 	{
 		public static bool runInBackground;
+		private static bool machineUp;
+		private static long machineChecked = long.MinValue;
 
-		// The machine's own network state: an interface besides loopback that is up. PLAY_NETWORK=on|off overrides it.
+		// The machine's own network state, looked at once a second: an interface besides loopback that is up.
+		// PLAY_NETWORK=on|off overrides it.
 		public static NetworkReachability internetReachability
 		{
 			get
 			{
 				string setting = Environment.GetEnvironmentVariable("PLAY_NETWORK");
-				bool up = setting == "on" || (setting != "off" && NetworkInterface.GetAllNetworkInterfaces().Any(n =>
-					n.OperationalStatus == OperationalStatus.Up && n.NetworkInterfaceType != NetworkInterfaceType.Loopback));
+				if (setting == null && Environment.TickCount64 - machineChecked > 1000)
+				{
+					machineChecked = Environment.TickCount64;
+					machineUp = NetworkInterface.GetAllNetworkInterfaces().Any(n =>
+						n.OperationalStatus == OperationalStatus.Up && n.NetworkInterfaceType != NetworkInterfaceType.Loopback);
+				}
+				bool up = setting == "on" || (setting != "off" && machineUp);
 				return up ? NetworkReachability.ReachableViaLocalAreaNetwork : NetworkReachability.NotReachable;
 			}
 		}
