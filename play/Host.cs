@@ -106,8 +106,8 @@ public class Host
 		return float.TryParse(text, NumberStyles.Float, CultureInfo.InvariantCulture, out float n) ? n : 0f;
 	}
 
-	// A click reaches OnPress(true), OnClick() and OnPress(false) of the object's scripts, then what the scene wired to
-	// its button; held, the press lasts that many seconds of frames.
+	// A click reaches OnPress(true), OnClick() (and what the scene wired to the button) and OnPress(false) of the
+	// object's scripts; held, the press lasts that many seconds of frames.
 	private void Click(GameObject go, float seconds)
 	{
 		if (go == null) return;
