@@ -370,7 +370,7 @@ namespace UnityEngine
 	{
 		public static bool runInBackground;
 		private static bool machineUp;
-		private static long machineChecked = long.MinValue;
+		private static long machineNext;
 
 		// The machine's own network state, looked at once a second: an interface besides loopback that is up.
 		// PLAY_NETWORK=on|off overrides it.
@@ -379,9 +379,9 @@ namespace UnityEngine
 			get
 			{
 				string setting = Environment.GetEnvironmentVariable("PLAY_NETWORK");
-				if (setting == null && Environment.TickCount64 - machineChecked > 1000)
+				if (setting == null && Environment.TickCount64 >= machineNext)
 				{
-					machineChecked = Environment.TickCount64;
+					machineNext = Environment.TickCount64 + 1000;
 					machineUp = NetworkInterface.GetAllNetworkInterfaces().Any(n =>
 						n.OperationalStatus == OperationalStatus.Up && n.NetworkInterfaceType != NetworkInterfaceType.Loopback);
 				}
