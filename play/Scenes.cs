@@ -195,9 +195,9 @@ public static class Scenes
 
 		// War
 		all.Panel_Fire = Panel("Panel_Fire", all);
-		for (int i = 1; i <= 65; i++) Button<UI_fire_list>("UI_fire_list_" + i, all.Panel_Fire, b => b.Num = i);
-		Close(0, all.Panel_Fire);
 		Fill(all, all.Panel_Fire, "Fire_lan_65");
+		for (int i = 1; i <= 65; i++) Button<UI_fire_list>("UI_fire_list_" + i, i < 65 ? all.Panel_Fire : all.Fire_lan_65.transform, b => b.Num = i);
+		Close(0, all.Panel_Fire);
 
 		all.Panel_fire_View = Dialog("Panel_fire_View", all, 7);
 		Script<UI_fire_view>("UI_fire_view", all.Panel_fire_View, v =>

@@ -18,11 +18,18 @@ public class WarTests
 		Session game = Session.InCity(() => PlayerPrefs.SetString("Level_Pass_2", "110"));
 		game.Run("click open_0");
 		Assert.True(game.Active("Panel_Fire"));
-		Assert.Equal(65, game.Count("label_name"));
+		Assert.Equal(64, game.Count("label_name"));
+		Assert.Contains("no active UI_fire_list_65", game.Run("click UI_fire_list_65"));
 		Assert.Equal("黄巾起义·一", game.Label("UI_fire_list_1/label_name"));
 		Assert.Equal("UI_War_Pass1", game.Sprite("UI_fire_list_1/icon1"));
 		Assert.Equal("UI_War_Pass2", game.Sprite("UI_fire_list_2/icon2"));
 		Assert.Equal("UI_War_Pass1", game.Sprite("UI_fire_list_2/icon3"));
+
+		game = Session.InCity(() => PlayerPrefs.SetInt("Level_1", 64));
+		game.Run("click open_0");
+		Assert.Equal(65, game.Count("label_name"));
+		game.Run("click UI_fire_list_65");
+		Assert.Equal("时代的终结", game.Label("UI_fire_view/label_name"));
 	}
 
 	[Fact]
