@@ -126,6 +126,16 @@ public class Player_ApcArms : MonoBehaviour
 		PlayerPrefs.SetString("Weapon_28_tip", this.Weapon_28_tip);
 		PlayerPrefs.SetString("Weapon_29_tip", this.Weapon_29_tip);
 		PlayerPrefs.SetString("Weapon_30_tip", this.Weapon_30_tip);
+		PlayerPrefs.SetString("Weapon_31_tip", this.Weapon_31_tip);
+		PlayerPrefs.SetString("Weapon_32_tip", this.Weapon_32_tip);
+		PlayerPrefs.SetString("Weapon_33_tip", this.Weapon_33_tip);
+		PlayerPrefs.SetString("Weapon_34_tip", this.Weapon_34_tip);
+		PlayerPrefs.SetString("Weapon_35_tip", this.Weapon_35_tip);
+		PlayerPrefs.SetString("Weapon_36_tip", this.Weapon_36_tip);
+		PlayerPrefs.SetString("Weapon_37_tip", this.Weapon_37_tip);
+		PlayerPrefs.SetString("Weapon_38_tip", this.Weapon_38_tip);
+		PlayerPrefs.SetString("Weapon_39_tip", this.Weapon_39_tip);
+		PlayerPrefs.SetString("Weapon_40_tip", this.Weapon_40_tip);
 		PlayerPrefs.SetString("MilitarySeal_1_name", this.MilitarySeal_1_name);
 		PlayerPrefs.SetString("MilitarySeal_2_name", this.MilitarySeal_2_name);
 		PlayerPrefs.SetString("MilitarySeal_3_name", this.MilitarySeal_3_name);

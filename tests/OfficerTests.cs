@@ -101,6 +101,8 @@ public class OfficerTests
 		string second = Recruit(game);
 		game.Run("click open_2", "click UI_tab2_button_0");
 		Assert.Equal("主将不能更换", game.Label("Panel_tip/label_tip"));
+		// 曹操's command 99 adds 99% to his arms' speed 1.1.
+		Assert.Equal("2.19", game.Label("UI_tab2/label_sudu"));
 		game.Run("click close_10000", "click UI_tab2_button_12", "click UI_tab2_button_0", "click UI_tab2_select_button#1");
 		game.Run("click UI_tab2_button_13", "click UI_tab2_button_0", "click UI_tab2_select_button#2");
 		Assert.Equal(second, game.Label("UI_tab2/label_name"));
@@ -123,6 +125,8 @@ public class OfficerTests
 		Assert.Equal("401", game.Label("UI_tab2/label_shengyubingli"));
 		game.Run("hold UI_tab2_button_1 1");
 		Assert.Equal("82/300", game.Label("UI_tab2/label_bingli"));
+		game.Run("hold UI_tab2_button_1 1");
+		Assert.Equal("65/300", game.Label("UI_tab2/label_bingli"));
 		game.Run("set UI_tab2_button_4 1");
 		Assert.Equal("300/300", game.Label("UI_tab2/label_bingli"));
 		game.Run("hold UI_tab2_button_2 5");
@@ -180,6 +184,29 @@ public class OfficerTests
 		game.Run("click UI_tab2_ApcArms_button_20000", "click UI_tab2_ApcArms_button_1", "wait 2");
 		Assert.Equal(0, game.Count("UI_tab2_ApcArms_button"));
 		Assert.DoesNotContain(Enumerable.Range(1, 30), i => PlayerPrefs.GetString("SaveWeapon_" + i) != string.Empty);
+	}
+
+	[Fact]
+	public void AnItemWornByAnotherOfficerStaysHis()
+	{
+		Session game = Session.InCity();
+		string officer = Recruit(game);
+		game.Run("click open_2", "click UI_tab2_button_12", "click UI_tab2_button_0", "click UI_tab2_select_button");
+		for (int i = 0; i < 2; i++)
+		{
+			Player_ApcArms.GetApcArms(1, 1);
+			game.Run("wait 2", "click close_10000");
+		}
+		game.Run("click UI_tab2_button_11", "click open_21", "click UI_tab2_ApcArms_button#1", "click UI_tab2_ApcArms_button_10000", "click close_10000");
+		game.Run("click UI_tab2_ApcArms_button#1", "click UI_tab2_ApcArms_button_10000", "click close_10000");
+		game.Run("click UI_tab2_button_12", "click UI_tab2_ApcArms_button#1", "click UI_tab2_ApcArms_button_10000", "click close_10000");
+		game.Run("click UI_tab2_button_11", "click UI_tab2_ApcArms_button#2", "click UI_tab2_ApcArms_button_10000", "click close_10000");
+		Assert.Equal("2", PlayerPrefs.GetString("SaveUseWeapon_1"));
+		Assert.Equal("木剑 [" + officer + "]", game.Label("UI_tab2_ApcArms_button/label_text"));
+
+		game.Run("click UI_tab2_ApcArms_button#2", "click UI_tab2_button_12");
+		Assert.Contains("is disabled", game.Run("click UI_tab2_ApcArms_button_10001"));
+		Assert.Equal("Weapon_1", PlayerPrefs.GetString("SaveWeapon_2"));
 	}
 
 	[Fact]

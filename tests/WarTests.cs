@@ -54,6 +54,9 @@ public class WarTests
 		game.Run("click open_0", "click UI_fire_list_1", "click open_8");
 		Assert.Equal("曹操军 [300/300]", game.Label("label_PlayerTeam_name"));
 		Assert.Equal("张梁军 [175/175]", game.Label("label_NpcTeam_name"));
+		int npc = Npc_Arms.Arms_UseID_1;
+		float speed = new[] { 0f, 1f, 1f, 1.2f, 1.1f }[PlayerPrefs.GetInt("Arms_" + npc)] * (1 + PlayerPrefs.GetInt("Command_" + npc) / 100f);
+		Assert.Equal(speed, Npc_Arms.Arms_Speed_1, 3);
 		Assert.Equal(97, Game.War_PL);
 		game.Run("wait 5");
 		Assert.Contains("曹操攻击", game.Label("label_say"));
@@ -144,7 +147,7 @@ public class WarTests
 	[Fact]
 	public void RaidLostCostsResources()
 	{
-		Session game = Ready("0.05", () => PlayerPrefs.SetFloat("Intrusion_timer", 3));
+		Session game = Ready("0.01", () => PlayerPrefs.SetFloat("Intrusion_timer", 3));
 		game.Run("wait 4", "click close_10000", "click open_0", "wait 60");
 		Assert.StartsWith("防守失败，造成损失", game.Label("Panel_tip/label_tip"));
 		Assert.True(Game.Resources_Wood < 1000 || Game.Resources_Stone < 1000 || Game.Resources_Iron < 1000);

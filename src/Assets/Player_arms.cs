@@ -216,7 +216,7 @@ public class Player_Arms : MonoBehaviour {
 		//计算
 		Arms_Atk_1 = (int)(Arms_Atk_Type_1 * Arms_Atk_Use_1 * Arms_Troops_1 / 1000f * (1f+Equipment_Atk_Lv_1*0.05f+Equipment_All_Lv_1*0.02f)*(1f+ PlayerPrefs.GetFloat("Arms_Atk_all_1",0f)));
 		Arms_Def_1 = (int)(Arms_Def_Type_1 * Arms_Def_Use_1 * Arms_Troops_1 / 1000f * (1f+Equipment_Def_Lv_1*0.05f+Equipment_All_Lv_1*0.02f)*(1f+ PlayerPrefs.GetFloat("Arms_Def_all_1",0f)));
-		Arms_Speed_1 =     Arms_Speed_Type_1 * (1 + Arms_Speed_Use_1 / 100) * (1f+Equipment_Speed_Lv_1*0.05f+Equipment_All_Lv_1*0.02f)+ PlayerPrefs.GetFloat("Arms_Speed_all_1",0f);
+		Arms_Speed_1 =     Arms_Speed_Type_1 * (1 + Arms_Speed_Use_1 / 100f) * (1f+Equipment_Speed_Lv_1*0.05f+Equipment_All_Lv_1*0.02f)+ PlayerPrefs.GetFloat("Arms_Speed_all_1",0f);
 		//保存
 		PlayerPrefs.SetInt("Arms_UseID_1",Arms_UseID_1);
 		PlayerPrefs.SetInt("Arms_Troops_1",Arms_Troops_1);
@@ -242,7 +242,7 @@ public class Player_Arms : MonoBehaviour {
 		//计算
 		Arms_Atk_2 = (int)(Arms_Atk_Type_2 * Arms_Atk_Use_2 * Arms_Troops_2 / 1000f * (1f+Equipment_Atk_Lv_2*0.05f+Equipment_All_Lv_2*0.02f)*(1f+ PlayerPrefs.GetFloat("Arms_Atk_all_2",0f)));
 		Arms_Def_2 = (int)(Arms_Def_Type_2 * Arms_Def_Use_2 * Arms_Troops_2 / 1000f * (1f+Equipment_Def_Lv_2*0.05f+Equipment_All_Lv_2*0.02f)*(1f+ PlayerPrefs.GetFloat("Arms_Def_all_2",0f)));
-		Arms_Speed_2 =     Arms_Speed_Type_2 * (1+Arms_Speed_Use_2 / 100) * (1f+Equipment_Speed_Lv_2*0.05f+Equipment_All_Lv_2*0.02f)+ PlayerPrefs.GetFloat("Arms_Speed_all_2",0f);
+		Arms_Speed_2 =     Arms_Speed_Type_2 * (1+Arms_Speed_Use_2 / 100f) * (1f+Equipment_Speed_Lv_2*0.05f+Equipment_All_Lv_2*0.02f)+ PlayerPrefs.GetFloat("Arms_Speed_all_2",0f);
 		//保存
 		PlayerPrefs.SetInt("Arms_UseID_2",Arms_UseID_2);
 		PlayerPrefs.SetInt("Arms_Troops_2",Arms_Troops_2);
@@ -268,7 +268,7 @@ public class Player_Arms : MonoBehaviour {
 		//计算
 		Arms_Atk_3 = (int)(Arms_Atk_Type_3 * Arms_Atk_Use_3 * Arms_Troops_3 / 1000f * (1f+Equipment_Atk_Lv_3*0.05f+Equipment_All_Lv_3*0.02f)*(1f+ PlayerPrefs.GetFloat("Arms_Atk_all_3",0f)));
 		Arms_Def_3 = (int)(Arms_Def_Type_3 * Arms_Def_Use_3 * Arms_Troops_3 / 1000f * (1f+Equipment_Def_Lv_3*0.05f+Equipment_All_Lv_3*0.02f)*(1f+ PlayerPrefs.GetFloat("Arms_Def_all_3",0f)));
-		Arms_Speed_3 =     Arms_Speed_Type_3 * (1+Arms_Speed_Use_3 / 100) * (1f+Equipment_Speed_Lv_3*0.05f+Equipment_All_Lv_3*0.02f)+PlayerPrefs.GetFloat("Arms_Speed_all_3",0f);
+		Arms_Speed_3 =     Arms_Speed_Type_3 * (1+Arms_Speed_Use_3 / 100f) * (1f+Equipment_Speed_Lv_3*0.05f+Equipment_All_Lv_3*0.02f)+PlayerPrefs.GetFloat("Arms_Speed_all_3",0f);
 		//保存
 		PlayerPrefs.SetInt("Arms_UseID_3",Arms_UseID_3);
 		PlayerPrefs.SetInt("Arms_Troops_3",Arms_Troops_3);
@@ -294,7 +294,7 @@ public class Player_Arms : MonoBehaviour {
 		//计算
 		Arms_Atk_4 = (int)(Arms_Atk_Type_4 * Arms_Atk_Use_4 * Arms_Troops_4 / 1000f * (1f+Equipment_Atk_Lv_4*0.05f+Equipment_All_Lv_4*0.02f)*(1f+ PlayerPrefs.GetFloat("Arms_Atk_all_4",0f)));
 		Arms_Def_4 = (int)(Arms_Def_Type_4 * Arms_Def_Use_4 * Arms_Troops_4 / 1000f * (1f+Equipment_Def_Lv_4*0.05f+Equipment_All_Lv_4*0.02f)*(1f+ PlayerPrefs.GetFloat("Arms_Def_all_4",0f)));
-		Arms_Speed_4 =     Arms_Speed_Type_4 * (1 + Arms_Speed_Use_4 / 100) * (1f+Equipment_Speed_Lv_4*0.05f+Equipment_All_Lv_4*0.02f)+ PlayerPrefs.GetFloat("Arms_Speed_all_4",0f);
+		Arms_Speed_4 =     Arms_Speed_Type_4 * (1 + Arms_Speed_Use_4 / 100f) * (1f+Equipment_Speed_Lv_4*0.05f+Equipment_All_Lv_4*0.02f)+ PlayerPrefs.GetFloat("Arms_Speed_all_4",0f);
 		//保存
 		PlayerPrefs.SetInt("Arms_UseID_4",Arms_UseID_4);
 		PlayerPrefs.SetInt("Arms_Troops_4",Arms_Troops_4);
@@ -320,7 +320,7 @@ public class Player_Arms : MonoBehaviour {
 		//计算
 		Arms_Atk_5 = (int)(Arms_Atk_Type_5 * Arms_Atk_Use_5 * Arms_Troops_5 / 1000f * (1f+Equipment_Atk_Lv_5*0.05f+Equipment_All_Lv_5*0.02f)*(1f+ PlayerPrefs.GetFloat("Arms_Atk_all_5",0f)));
 		Arms_Def_5 = (int)(Arms_Def_Type_5 * Arms_Def_Use_5 * Arms_Troops_5 / 1000f * (1f+Equipment_Def_Lv_5*0.05f+Equipment_All_Lv_5*0.02f)*(1f+ PlayerPrefs.GetFloat("Arms_Def_all_5",0f)));
-		Arms_Speed_5 =     Arms_Speed_Type_5 * (1+Arms_Speed_Use_5/100) * (1f+Equipment_Speed_Lv_5*0.05f+Equipment_All_Lv_5*0.02f)+ PlayerPrefs.GetFloat("Arms_Speed_all_5",0f);
+		Arms_Speed_5 =     Arms_Speed_Type_5 * (1+Arms_Speed_Use_5/100f) * (1f+Equipment_Speed_Lv_5*0.05f+Equipment_All_Lv_5*0.02f)+ PlayerPrefs.GetFloat("Arms_Speed_all_5",0f);
 		//保存
 		PlayerPrefs.SetInt("Arms_UseID_5",Arms_UseID_5);
 		PlayerPrefs.SetInt("Arms_Troops_5",Arms_Troops_5);

@@ -170,6 +170,7 @@ public class UI_tab2_button : MonoBehaviour {
 
 	void OnPress(bool state){
 		pressed=state;
+		temp=0;
 		switch(Num){
 			case 1:
 			Num1_on=state;

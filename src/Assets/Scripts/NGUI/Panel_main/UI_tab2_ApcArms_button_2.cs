@@ -220,13 +220,13 @@ public class UI_tab2_ApcArms_button:MonoBehaviour
 				UseTagName_Temp = PlayerPrefs.GetString ("UseArray_"+UI_tab2.Tab_Num,string.Empty);
 			}
 			
-			if(UseTagName_Temp == string.Empty|| SaveUseTagName != UI_tab2.Tab_Num.ToString()) // 扔掉
+			if(SaveUseTagName == string.Empty) // 扔掉
 			{
 				label_text.text = Game.Color_White+"扔掉";
 				GetComponent<UIButton>().isEnabled = true; 
 			}
 			
-			if(UseTagName_Temp != string.Empty && SaveUseTagName == UI_tab2.Tab_Num.ToString())
+			if(SaveUseTagName != string.Empty)
 			{
 				label_text.text = Game.Color_Grey+"扔掉";
 				GetComponent<UIButton>().isEnabled = false; 
@@ -385,6 +385,7 @@ public class UI_tab2_ApcArms_button:MonoBehaviour
 						PlayerPrefs.SetString (
 							PlayerPrefs.GetString ("SaveTagCsysWeapon_"+UI_tab2.Tab_Num,string.Empty)
 							,string.Empty);
+						PlayerPrefs.SetString ("SaveTagCsysWeapon_"+UI_tab2.Tab_Num,string.Empty);
 					}
 					
 					if(UI_tab2_ApcArms.TabNum == 2) // 兵符
@@ -394,6 +395,7 @@ public class UI_tab2_ApcArms_button:MonoBehaviour
 						PlayerPrefs.SetString (
 							PlayerPrefs.GetString ("SaveTagCsysMilitarySeal_"+UI_tab2.Tab_Num,string.Empty)
 							,string.Empty);
+						PlayerPrefs.SetString ("SaveTagCsysMilitarySeal_"+UI_tab2.Tab_Num,string.Empty);
 					}
 					
 					if(UI_tab2_ApcArms.TabNum == 3) // 灵珠
@@ -403,6 +405,7 @@ public class UI_tab2_ApcArms_button:MonoBehaviour
 						PlayerPrefs.SetString (
 							PlayerPrefs.GetString ("SaveTagCsysJewellery_"+UI_tab2.Tab_Num,string.Empty)
 							,string.Empty);
+						PlayerPrefs.SetString ("SaveTagCsysJewellery_"+UI_tab2.Tab_Num,string.Empty);
 					}
 					if(UI_tab2_ApcArms.TabNum == 4) // 阵法
 					{
@@ -411,6 +414,7 @@ public class UI_tab2_ApcArms_button:MonoBehaviour
 						PlayerPrefs.SetString (
 							PlayerPrefs.GetString ("SaveTagCsysArray_"+UI_tab2.Tab_Num,string.Empty)
 							,string.Empty);
+						PlayerPrefs.SetString ("SaveTagCsysArray_"+UI_tab2.Tab_Num,string.Empty);
 					}
 
 
@@ -434,7 +438,7 @@ public class UI_tab2_ApcArms_button:MonoBehaviour
 			break;
 		case 10001:// 丢弃按钮
 		{	
-			if(UseTagName_Temp == string.Empty || SaveUseTagName != UI_tab2.Tab_Num.ToString()) // 还没被这人或者其他人装备 可以扔
+			if(SaveUseTagName == string.Empty) // 还没被这人或者其他人装备 可以扔
 			{
 				UI_all.Panel_dk_ApcArmsDelete_TagName = UI_all.Panel_dk_ApcArmsUse_TagName;
 				UI_all.CloseUI (22);

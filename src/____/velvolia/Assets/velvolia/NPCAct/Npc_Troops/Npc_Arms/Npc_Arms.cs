@@ -141,7 +141,7 @@ public class Npc_Arms : MonoBehaviour
 		}
 		Arms_Atk_1 = (int)(Arms_Atk_Type_1*Arms_Atk_Use_1*Arms_Troops_1/1000);
 		Arms_Def_1 = (int)(Arms_Def_Type_1*Arms_Def_Use_1*Arms_Troops_1/1000);
-		Arms_Speed_1 = Arms_Speed_Type_1*(1+Arms_Speed_Use_1/100);
+		Arms_Speed_1 = Arms_Speed_Type_1*(1+Arms_Speed_Use_1/100f);
 		//2
 		Arms_UseName_2 = PlayerPrefs.GetString("Name_"+Arms_UseID_2, "---");
 		Arms_Atk_Use_2 = PlayerPrefs.GetInt("Power_"+Arms_UseID_2, 0);
@@ -174,7 +174,7 @@ public class Npc_Arms : MonoBehaviour
 		}
 		Arms_Atk_2 = (int)(Arms_Atk_Type_2*Arms_Atk_Use_2*Arms_Troops_2/1000);
 		Arms_Def_2 = (int)(Arms_Def_Type_2*Arms_Def_Use_2*Arms_Troops_2/1000);
-		Arms_Speed_2 = Arms_Speed_Type_2*(1+Arms_Speed_Use_2/100);
+		Arms_Speed_2 = Arms_Speed_Type_2*(1+Arms_Speed_Use_2/100f);
 		//3
 		Arms_UseName_3 = PlayerPrefs.GetString("Name_"+Arms_UseID_3, "---");
 		Arms_Atk_Use_3 = PlayerPrefs.GetInt("Power_"+Arms_UseID_3, 0);
@@ -207,7 +207,7 @@ public class Npc_Arms : MonoBehaviour
 		}
 		Arms_Atk_3 = (int)(Arms_Atk_Type_3*Arms_Atk_Use_3*Arms_Troops_3/1000);
 		Arms_Def_3 = (int)(Arms_Def_Type_3*Arms_Def_Use_3*Arms_Troops_3/1000);
-		Arms_Speed_3 = Arms_Speed_Type_3*(1+Arms_Speed_Use_3/100);
+		Arms_Speed_3 = Arms_Speed_Type_3*(1+Arms_Speed_Use_3/100f);
 		//4
 		Arms_UseName_4 = PlayerPrefs.GetString("Name_"+Arms_UseID_4, "---");
 		Arms_Atk_Use_4 = PlayerPrefs.GetInt("Power_"+Arms_UseID_4, 0);
@@ -240,7 +240,7 @@ public class Npc_Arms : MonoBehaviour
 		}
 		Arms_Atk_4 = (int)(Arms_Atk_Type_4*Arms_Atk_Use_4*Arms_Troops_4/1000);
 		Arms_Def_4 = (int)(Arms_Def_Type_4*Arms_Def_Use_4*Arms_Troops_4/1000);
-		Arms_Speed_4 = Arms_Speed_Type_4*(1+Arms_Speed_Use_4/100);
+		Arms_Speed_4 = Arms_Speed_Type_4*(1+Arms_Speed_Use_4/100f);
 		//5
 		Arms_UseName_5 = PlayerPrefs.GetString("Name_"+Arms_UseID_5, "---");
 		Arms_Atk_Use_5 = PlayerPrefs.GetInt("Power_"+Arms_UseID_5, 0);
@@ -273,6 +273,6 @@ public class Npc_Arms : MonoBehaviour
 		}
 		Arms_Atk_5 = (int)(Arms_Atk_Type_5*Arms_Atk_Use_5*Arms_Troops_5/1000);
 		Arms_Def_5 = (int)(Arms_Def_Type_5*Arms_Def_Use_5*Arms_Troops_5/1000);
-		Arms_Speed_5 = Arms_Speed_Type_5*(1+Arms_Speed_Use_5/100);
+		Arms_Speed_5 = Arms_Speed_Type_5*(1+Arms_Speed_Use_5/100f);
 	}
 }
