@@ -91,7 +91,11 @@ public class CityTests
 		Assert.Equal(9990, Game.Gold);
 
 		Session poor = Session.InCity(() => PlayerPrefs.SetInt("Gold", 0));
-		poor.Run("click open_2", "click UI_tab2_button_3", "hold UI_tab2_levy_button_2 1", "click UI_tab2_levy_button_0");
+		poor.Run("click open_2", "click UI_tab2_button_3", "hold UI_tab2_levy_button_2 1");
+		Assert.Equal("26", poor.Label("UI_tab2_levy/label_setNum"));
+		poor.Run("hold UI_tab2_levy_button_2 1");
+		Assert.Equal("52", poor.Label("UI_tab2_levy/label_setNum"));
+		poor.Run("click UI_tab2_levy_button_0");
 		Assert.Equal("资金不足", poor.Label("Panel_tip/label_tip"));
 		Assert.Equal("500/600", poor.Label("UI_main/label_zongbingli"));
 	}
@@ -110,6 +114,12 @@ public class CityTests
 		game.Run("click close_10000", "hold UI_tab3_button_72 5", "click UI_tab3_button_70");
 		Assert.Equal("成功买入 300 粮 /  / 花费 15 银两", game.Label("Panel_tip/label_tip"));
 		Assert.Equal("购入 粮 [库存 0]", game.Label("UI_tab3/label_name_7"));
+		game.Run("click close_10000", "hold UI_tab3_button_82 0.25");
+		Assert.Equal("1 银两", game.Label("UI_tab3/label_tip2_8"));
+
+		Session poor = Session.InCity(() => PlayerPrefs.SetInt("Gold", 10));
+		poor.Run("click open_3", "hold UI_tab3_button_72 5", "click UI_tab3_button_70");
+		Assert.Equal("成功买入 200 粮 /  / 花费 10 银两", poor.Label("Panel_tip/label_tip"));
 	}
 
 	[Fact]

@@ -85,6 +85,10 @@ public class ShopAdsOfflineTests
 		longer.Run("click UI_start_button_10000", "wait 5");
 		Assert.Contains("最大可累积的离线收益次数为(57/57)", longer.Label("Panel_tip/label_tip"));
 
+		Session month = new Session(game.Prefs, () => Away((DateTime.Now - DateTime.Now.AddMonths(-1)).TotalHours));
+		month.Run("click UI_start_button_10000", "wait 5");
+		Assert.Contains("最大可累积的离线收益次数为(57/57)", month.Label("Panel_tip/label_tip"));
+
 		Session soon = new Session(game.Prefs);
 		soon.Run("click UI_start_button_10000", "wait 1");
 		Assert.Contains("这次离开并未获得任何收益", soon.Label("Panel_tip/label_tip"));

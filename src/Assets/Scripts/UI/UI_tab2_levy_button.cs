@@ -53,7 +53,7 @@ public class UI_tab2_levy_button : MonoBehaviour {
 					GetComponent<UIScrollBar>().value=1;
 					}
 				}else{
-					GetComponent<UIScrollBar>().value=(float)UI_tab2_levy.setNum/UI_tab2_levy.setNum_Max;
+					GetComponent<UIScrollBar>().value=UI_tab2_levy.setNum_Max>0?(float)UI_tab2_levy.setNum/UI_tab2_levy.setNum_Max:1;
 				}
 				break;
 			}
@@ -78,6 +78,7 @@ public class UI_tab2_levy_button : MonoBehaviour {
 
 	void OnPress(bool state){
 		pressed=state;
+		temp=0;
 		switch(Num){
 			case 1:
 			Num1_on=state;

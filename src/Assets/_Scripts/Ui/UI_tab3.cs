@@ -391,7 +391,7 @@ public class UI_tab3 : MonoBehaviour {
 			
 			//-------- 买入
 			rate_7 = (int)(sale_temp_7 * (2 - Price_Value));
-			num_7 = Mathf.Clamp (num_7, 0, Mathf.Clamp (Game.Gold / rate_7, 0, Market_ValueMax_1 / rate_7));
+			num_7 = Mathf.Clamp (num_7, 0, Mathf.Clamp (Game.Gold, 0, Market_ValueMax_1 / rate_7));
 			Value_7 = num_7 * rate_7;
 			label_name_7.text = Game.Color_Green + "购入 " + Game.Color_White + "粮" + Game.Color_Blue + " [库存 " + Market_ValueMax_1 + "]";
 			label_setNum_7.text = Value_7.ToString ();
@@ -426,7 +426,7 @@ public class UI_tab3 : MonoBehaviour {
 			
 			//--------
 			rate_8 = (int)(sale_temp_8 * (2 - Price_Value));
-			num_8 = Mathf.Clamp (num_8, 0, Mathf.Clamp (Game.Gold / rate_8, 0, Market_ValueMax_2 / rate_8));
+			num_8 = Mathf.Clamp (num_8, 0, Mathf.Clamp (Game.Gold, 0, Market_ValueMax_2 / rate_8));
 			Value_8 = num_8 * rate_8;
 			label_name_8.text = Game.Color_Green + "购入 " + Game.Color_White + "铁" + Game.Color_Blue + " [库存 " + Market_ValueMax_2 + "]";
 			label_setNum_8.text = Value_8.ToString ();
@@ -461,7 +461,7 @@ public class UI_tab3 : MonoBehaviour {
 			
 			//--------
 			rate_9 = (int)(sale_temp_9 * (2 - Price_Value));
-			num_9 = Mathf.Clamp (num_9, 0, Mathf.Clamp (Game.Gold / rate_9, 0, Market_ValueMax_3 / rate_9));
+			num_9 = Mathf.Clamp (num_9, 0, Mathf.Clamp (Game.Gold, 0, Market_ValueMax_3 / rate_9));
 			Value_9 = num_9 * rate_9;
 			label_name_9.text = Game.Color_Green + "购入 " + Game.Color_White + "石" + Game.Color_Blue + " [库存 " + Market_ValueMax_3 + "]";
 			label_setNum_9.text = Value_9.ToString ();
@@ -496,7 +496,7 @@ public class UI_tab3 : MonoBehaviour {
 			
 			//--------
 			rate_10 = (int)(sale_temp_10 * (2 - Price_Value));
-			num_10 = Mathf.Clamp (num_10, 0, Mathf.Clamp (Game.Gold / rate_10, 0, Market_ValueMax_4 / rate_10));
+			num_10 = Mathf.Clamp (num_10, 0, Mathf.Clamp (Game.Gold, 0, Market_ValueMax_4 / rate_10));
 			Value_10 = num_10 * rate_10;
 			label_name_10.text = Game.Color_Green + "购入 " + Game.Color_White + "布" + Game.Color_Blue + " [库存 " + Market_ValueMax_4 + "]";
 			label_setNum_10.text = Value_10.ToString ();
@@ -531,7 +531,7 @@ public class UI_tab3 : MonoBehaviour {
 			
 			//--------
 			rate_11 = (int)(sale_temp_11 * (2 - Price_Value));
-			num_11 = Mathf.Clamp (num_11, 0, Mathf.Clamp (Game.Gold / rate_11, 0, Market_ValueMax_5 / rate_11));
+			num_11 = Mathf.Clamp (num_11, 0, Mathf.Clamp (Game.Gold, 0, Market_ValueMax_5 / rate_11));
 			Value_11 = num_11 * rate_11;
 			label_name_11.text = Game.Color_Green + "购入 " + Game.Color_White + "皮" + Game.Color_Blue + " [库存 " + Market_ValueMax_5 + "]";
 			label_setNum_11.text = Value_11.ToString ();
@@ -566,7 +566,7 @@ public class UI_tab3 : MonoBehaviour {
 			
 			//--------
 			rate_12 = (int)(sale_temp_12 * (2 - Price_Value));
-			num_12 = Mathf.Clamp (num_12, 0, Mathf.Clamp (Game.Gold / rate_12, 0, Market_ValueMax_6 / rate_12));
+			num_12 = Mathf.Clamp (num_12, 0, Mathf.Clamp (Game.Gold, 0, Market_ValueMax_6 / rate_12));
 			Value_12 = num_12 * rate_12;
 			label_name_12.text = Game.Color_Green + "购入 " + Game.Color_White + "木" + Game.Color_Blue + " [库存 " + Market_ValueMax_6 + "]";
 			label_setNum_12.text = Value_12.ToString ();

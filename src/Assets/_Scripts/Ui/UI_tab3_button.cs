@@ -5,9 +5,10 @@ public class UI_tab3_button : MonoBehaviour {
 	public int Num;
 
 	private bool pressed = false;
+	private float temp;
 
 	void LateUpdate () {
-		if (UI_all.Panel_tab3_on) {
+		if (UI_all.Panel_tab3_on && (temp += Time.deltaTime) >= 0.5f) {
 			switch (Num) {
 			case 11:
 				if (pressed)
@@ -247,6 +248,7 @@ public class UI_tab3_button : MonoBehaviour {
 
 	void OnPress (bool state) {
 		pressed = state;
+		temp = 0f;
 	}
 
 

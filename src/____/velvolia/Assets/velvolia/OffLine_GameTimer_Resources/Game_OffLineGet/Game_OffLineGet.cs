@@ -79,8 +79,8 @@ public class Game_OffLineGet : MonoBehaviour
 	{
 		if(year != 0 || mouth != 0 || day != 0 || hour != 0 || min != 0 || sec != 0)
 		{
-			SaveTimer_all = Save_year*31536000L + Save_mouth*2592000 + Save_day*86400 + Save_hour*3600 + Save_min*60 + Save_sec;
-			NowTimer_all = year*31536000L + mouth*2592000 + day*86400 + hour*3600 + min*60 + sec;
+			SaveTimer_all = Save_year == 0 ? 0L : new DateTime(Save_year, Save_mouth, Save_day, Save_hour, Save_min, Save_sec).Ticks / TimeSpan.TicksPerSecond;
+			NowTimer_all = new DateTime(year, mouth, day, hour, min, sec).Ticks / TimeSpan.TicksPerSecond;
 
 			if(SaveTimer_all < NowTimer_all)
 			{
@@ -107,16 +107,16 @@ public class Game_OffLineGet : MonoBehaviour
 
 			if(Save_year != 0 || Save_mouth != 0 || Save_day != 0 || Save_hour != 0 || Save_min != 0 || Save_sec != 0)
 			{
-				Timer = day*86400 + hour*3600 + min*60;
-				SaveTimer = Save_day*86400 + Save_hour*3600 + Save_min*60;
-				Value = (int)(Mathf.Abs(Timer-SaveTimer)/60f/3f);
+				Timer = (int)(new DateTime(year, mouth, day, hour, min, 0).Ticks / TimeSpan.TicksPerMinute);
+				SaveTimer = (int)(new DateTime(Save_year, Save_mouth, Save_day, Save_hour, Save_min, 0).Ticks / TimeSpan.TicksPerMinute);
+				Value = (int)(Mathf.Abs(Timer-SaveTimer)/3f);
 				Value = Mathf.Clamp(Value, 0, Value_Max);
 				OffLine_WarPL = Value;
 				Value_temp = Value;
 				Tip_timer = Game.Color_Grey + "\n\n今次登录时间 " + year.ToString("0000") + "-" + mouth.ToString("00") + "-" + day.ToString("00") + " " + hour.ToString("00") + ":" + min.ToString("00") + ":" + sec.ToString("00") + "\n上次登录时间 " + Save_year.ToString("0000") + "-" + Save_mouth.ToString("00") + "-" + Save_day.ToString("00") + " " + Save_hour.ToString("00") + ":" + Save_min.ToString("00") + ":" + Save_sec.ToString("00");
 				
-				SaveTimer_all = Save_year*31536000L + Save_mouth*2592000 + Save_day*86400 + Save_hour*3600 + Save_min*60 + Save_sec;
-				NowTimer_all = year*31536000L + mouth*2592000 + day*86400 + hour*3600 + min*60 + sec;
+				SaveTimer_all = new DateTime(Save_year, Save_mouth, Save_day, Save_hour, Save_min, Save_sec).Ticks / TimeSpan.TicksPerSecond;
+				NowTimer_all = new DateTime(year, mouth, day, hour, min, sec).Ticks / TimeSpan.TicksPerSecond;
 
 				Debug.Log(SaveTimer_all+"???"+NowTimer_all);
 
@@ -227,7 +227,7 @@ public class Game_OffLineGet : MonoBehaviour
 					int Loyal_cd = UnityEngine.Random.Range(0, 3);
 					if(Loyal_cd == 0)
 					{
-						Loyal_before = Game.Resources_Loyal;
+						if(OffLine_Loyal == 0) Loyal_before = Game.Resources_Loyal;
 						int Game_Loyal_temp = (int)(2f - Mathf.Abs(PlayerPrefs.GetInt("Tax_value", 100)/100f) + PlayerPrefs.GetInt("Charm_"+Player_all.Use_ID, 0)/20);
 						Game_Loyal_temp = Mathf.Clamp(Game_Loyal_temp, 1, 10);
 						Game.Resources_Loyal = Game.Resources_Loyal + Game_Loyal_temp;
@@ -437,6 +437,10 @@ public class Game_OffLineGet : MonoBehaviour
 					{
 						Tip_Gold = Game.Color_White + "增加 " + OffLine_Gold + " 银两\n";
 					}
+					if(OffLine_Gold < 0)
+					{
+						Tip_Gold = Game.Color_Red + "失去 " + OffLine_Gold + " 银两\n";
+					}
 					if(OffLine_Gold == 0)
 					{
 						Tip_Gold = string.Empty;
@@ -450,11 +454,12 @@ public class Game_OffLineGet : MonoBehaviour
 					Game.Resources_Skin = Game.Resources_Skin + OffLine_Skin;
 					Game.Resources_Wood = Game.Resources_Wood + OffLine_Wood;
 					Game.Gold = Game.Gold + OffLine_Gold;
+					OffLine_WarPL = Mathf.Clamp(OffLine_WarPL, 0, 100 - Game.War_PL);
 					Game.War_PL = Mathf.Clamp(Game.War_PL + OffLine_WarPL, 0, 100);
 					PlayerPrefs.SetInt("War_PL", Game.War_PL);
 
 					UI_all.OpenUI(10000);
-					UI_all.tip_text = Game.Color_Yellow + "[" + Game.Player_Name + "]" + Game.Color_White + "主公，你回来了\n\n" + Tip_Loyal + Tip_Population + Tip_Food + Tip_Iron + Tip_Stone + Tip_Cloth + Tip_Skin + Tip_Wood + Tip_Gold + Game.Color_Blue + "\n\n恢复了 " + Mathf.Clamp(OffLine_WarPL, 0, 100 - Game.War_PL) + " 行动值\n\n" + Game.Color_Red + "最大可累积的离线收益次数为(" + Value_temp + "/" + Value_Max + ")\n人口不足或进入遭遇战则无法获取收益" + Tip_timer;
+					UI_all.tip_text = Game.Color_Yellow + "[" + Game.Player_Name + "]" + Game.Color_White + "主公，你回来了\n\n" + Tip_Loyal + Tip_Population + Tip_Food + Tip_Iron + Tip_Stone + Tip_Cloth + Tip_Skin + Tip_Wood + Tip_Gold + Game.Color_Blue + "\n\n恢复了 " + OffLine_WarPL + " 行动值\n\n" + Game.Color_Red + "最大可累积的离线收益次数为(" + Value_temp + "/" + Value_Max + ")\n人口不足或进入遭遇战则无法获取收益" + Tip_timer;
 					
 					if(SaveTimer_all < NowTimer_all)
 					{
