@@ -29,6 +29,7 @@ public class Fire_Obj : MonoBehaviour {
 	private int Hit_temp_IndexOf;
 	private bool BeHit;//被攻击变量
 	private float BeHit_timer;
+	private float Hit_an_timer;//攻击姿势计时
 	private Vector3 Start_v3;//偏移初始位置
 
 	void Start () {
@@ -41,6 +42,7 @@ public class Fire_Obj : MonoBehaviour {
 		Skill_timer = Random.Range (0, 60) / 10F;
 		BeHit = false;
 		BeHit_timer = 0;
+		Hit_an_timer = 0;
 		icon_an.transform.localPosition = Start_v3;
 	}
 	//技能释放
@@ -667,8 +669,8 @@ public class Fire_Obj : MonoBehaviour {
 			//攻击状态
 			if (Hit == true) {
 				icon_an.transform.position = Csys_1.transform.position;
-				if ((BeHit_timer += Time.deltaTime) >= 0.5) {
-					BeHit_timer = 0;
+				if ((Hit_an_timer += Time.deltaTime) >= 0.5) {
+					Hit_an_timer = 0;
 					Hit = false;
 				}
 			}
@@ -710,7 +712,7 @@ public class Fire_Obj : MonoBehaviour {
 				break;
 			}
 			if (BeHit == true) {//受攻击状态
-				icon_an.transform.localPosition = new Vector3 (Start_v3.x + Random.Range (-1000, 1000) / 500, Start_v3.y + Random.Range (-1000, 1000) / 500, Start_v3.z);
+				icon_an.transform.localPosition = new Vector3 (Start_v3.x + Random.Range (-1000, 1000) / 500f, Start_v3.y + Random.Range (-1000, 1000) / 500f, Start_v3.z);
 				if ((BeHit_timer += Time.deltaTime) >= 0.5) {
 					BeHit_timer = 0;
 					icon_an.transform.localPosition = Start_v3;

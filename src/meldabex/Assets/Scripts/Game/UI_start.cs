@@ -375,6 +375,7 @@ public class UI_start : MonoBehaviour {
                 SetLoadingPercentage(displayProgress);
                 yield return new WaitForEndOfFrame ();
             }
+            yield return new WaitForEndOfFrame ();
         }
         toProgress = 100;
         while (displayProgress < toProgress) {
