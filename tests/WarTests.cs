@@ -54,9 +54,8 @@ public class WarTests
 		game.Run("click open_0", "click UI_fire_list_1", "click open_8");
 		Assert.Equal("曹操军 [300/300]", game.Label("label_PlayerTeam_name"));
 		Assert.Equal("张梁军 [175/175]", game.Label("label_NpcTeam_name"));
-		int npc = Npc_Arms.Arms_UseID_1;
-		float speed = new[] { 0f, 1f, 1f, 1.2f, 1.1f }[PlayerPrefs.GetInt("Arms_" + npc)] * (1 + PlayerPrefs.GetInt("Command_" + npc) / 100f);
-		Assert.Equal(speed, Npc_Arms.Arms_Speed_1, 3);
+		// 张梁's command 60 adds 60% to his arms' speed 1.2.
+		Assert.Equal(1.92f, Npc_Arms.Arms_Speed_1, 3);
 		Assert.Equal(97, Game.War_PL);
 		game.Run("wait 5");
 		Assert.Contains("曹操攻击", game.Label("label_say"));
