@@ -1,4 +1,4 @@
-// Stand-in for the TGSDK ad SDK (Together), which can't be had here: only the members that C_/TGSDK_obj.cs calls.
+// Stand-in for the TGSDK ad SDK (Together), which can't be had here: only the members that TGSDK_obj.cs calls.
 // No ad server is asked: once the SDK is set up and an ad preloaded, an ad plays at once when shown, and
 // ShowAd calls the show, complete, reward and close callbacks that the game set.
 using System;
