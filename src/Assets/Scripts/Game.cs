@@ -288,7 +288,7 @@ public class Game : MonoBehaviour
 
 
         Application.runInBackground = true;
-        Screen.sleepTimeout = (int)SleepTimeout.NeverSleep;
+        Screen.sleepTimeout = SleepTimeout.NeverSleep;
     }
 
     private void ReStart()
@@ -390,23 +390,23 @@ public class Game : MonoBehaviour
         Build_Lumberyard_Timer = 0;
         PlayerPrefs.SetInt("Build_Lumberyard_Timer", Build_Lumberyard_Timer);
 
-        Build_Dwellings_Lv = Mathf.Clamp((int)(Build_Dwellings_Lv / 2), 1, 100);
+        Build_Dwellings_Lv = Mathf.Clamp(Build_Dwellings_Lv / 2, 1, 100);
         PlayerPrefs.SetInt("Build_Dwellings_Lv", Build_Dwellings_Lv);
-        Build_Barracks_Lv = Mathf.Clamp((int)(Build_Barracks_Lv / 2), 1, 100);
+        Build_Barracks_Lv = Mathf.Clamp(Build_Barracks_Lv / 2, 1, 100);
         PlayerPrefs.SetInt("Build_Barracks_Lv", Build_Barracks_Lv);
-        Build_Market_Lv = Mathf.Clamp((int)(Build_Market_Lv / 2), 1, 100);
+        Build_Market_Lv = Mathf.Clamp(Build_Market_Lv / 2, 1, 100);
         PlayerPrefs.SetInt("Build_Market_Lv", Build_Market_Lv);
-        Build_Spin_Lv = Mathf.Clamp((int)(Build_Spin_Lv / 2), 1, 100);
+        Build_Spin_Lv = Mathf.Clamp(Build_Spin_Lv / 2, 1, 100);
         PlayerPrefs.SetInt("Build_Spin_Lv", Build_Spin_Lv);
-        Build_Fields_Lv = Mathf.Clamp((int)(Build_Fields_Lv / 2), 1, 100);
+        Build_Fields_Lv = Mathf.Clamp(Build_Fields_Lv / 2, 1, 100);
         PlayerPrefs.SetInt("Build_Fields_Lv", Build_Fields_Lv);
-        Build_Mine_Lv = Mathf.Clamp((int)(Build_Mine_Lv / 2), 1, 100);
+        Build_Mine_Lv = Mathf.Clamp(Build_Mine_Lv / 2, 1, 100);
         PlayerPrefs.SetInt("Build_Mine_Lv", Build_Mine_Lv);
-        Build_Smelter_Lv = Mathf.Clamp((int)(Build_Smelter_Lv / 2), 1, 100);
+        Build_Smelter_Lv = Mathf.Clamp(Build_Smelter_Lv / 2, 1, 100);
         PlayerPrefs.SetInt("Build_Smelter_Lv", Build_Smelter_Lv);
-        Build_Pasture_Lv = Mathf.Clamp((int)(Build_Pasture_Lv / 2), 1, 100);
+        Build_Pasture_Lv = Mathf.Clamp(Build_Pasture_Lv / 2, 1, 100);
         PlayerPrefs.SetInt("Build_Pasture_Lv", Build_Pasture_Lv);
-        Build_Lumberyard_Lv = Mathf.Clamp((int)(Build_Lumberyard_Lv / 2), 1, 100);
+        Build_Lumberyard_Lv = Mathf.Clamp(Build_Lumberyard_Lv / 2, 1, 100);
         PlayerPrefs.SetInt("Build_Lumberyard_Lv", Build_Lumberyard_Lv);
 
         Recruit_timer = 600;//被分配副手时间
@@ -647,15 +647,15 @@ public class Game : MonoBehaviour
             Resources_TroopsAllMax = Build_Barracks_Now * ((Build_Barracks_Lv * 50) + 250);
 
             //建筑升级==========================
-            Build_Dwellings_Up = (int)(Build_Dwellings_Lv / 2) + 3;
-            Build_Market_Up = (int)(Build_Market_Lv / 5) + 2;
-            Build_Spin_Up = (int)(Build_Spin_Lv * 2) + 3;
-            Build_Fields_Up = (int)(Build_Fields_Lv * 2) + 5;
-            Build_Mine_Up = (int)(Build_Mine_Lv * 2) + 3;
-            Build_Smelter_Up = (int)(Build_Smelter_Lv * 2) + 5;
-            Build_Pasture_Up_1 = (int)(Build_Pasture_Lv * 4) + 12;
-            Build_Pasture_Up_2 = (int)(Build_Pasture_Lv * 2) + 3;
-            Build_Lumberyard_Up = (int)(Build_Lumberyard_Lv * 3) + 10;
+            Build_Dwellings_Up = Build_Dwellings_Lv / 2 + 3;
+            Build_Market_Up = Build_Market_Lv / 5 + 2;
+            Build_Spin_Up = Build_Spin_Lv * 2 + 3;
+            Build_Fields_Up = Build_Fields_Lv * 2 + 5;
+            Build_Mine_Up = Build_Mine_Lv * 2 + 3;
+            Build_Smelter_Up = Build_Smelter_Lv * 2 + 5;
+            Build_Pasture_Up_1 = Build_Pasture_Lv * 4 + 12;
+            Build_Pasture_Up_2 = Build_Pasture_Lv * 2 + 3;
+            Build_Lumberyard_Up = Build_Lumberyard_Lv * 3 + 10;
 
             //Population_temp
             if (Resources_Food >= ((Resources_Population + Resources_TroopsAll) / 3))
@@ -664,7 +664,7 @@ public class Game : MonoBehaviour
             }
             if (Resources_Food < ((Resources_Population + Resources_TroopsAll) / 3)) //粮食不足总人口三分之一
             {
-                Resources_Population_temp = -((int)(Resources_Population / 120) + Build_Dwellings_Now + 3);//人口按1/120递减
+                Resources_Population_temp = -(Resources_Population / 120 + Build_Dwellings_Now + 3);//人口按1/120递减
             }
 
             //计算资源价值=====================
@@ -1094,7 +1094,7 @@ public class Game : MonoBehaviour
 
                             int Charm_int = PlayerPrefs.GetInt("Charm_" + Player_all.Use_ID, 0);
 
-                            if (ran <= (int)(Charm_int / 3))
+                            if (ran <= Charm_int / 3)
                             {
                                 GetLargess();
                             }

@@ -28,34 +28,34 @@ public class AppStore_obj : MonoBehaviour
         {
             if (AppStore.buying)
             {
-                button_Buy1.GetComponent<UIButton>().isEnabled = false;
+                button_Buy1.isEnabled = false;
                 label_Buy1.color = new Color(0.4f, 0.4f, 0.4f);
-                button_Buy2.GetComponent<UIButton>().isEnabled = false;
+                button_Buy2.isEnabled = false;
                 label_Buy2.color = new Color(0.4f, 0.4f, 0.4f);
-                button_Buy3.GetComponent<UIButton>().isEnabled = false;
+                button_Buy3.isEnabled = false;
                 label_Buy3.color = new Color(0.4f, 0.4f, 0.4f);
-                button_Buy4.GetComponent<UIButton>().isEnabled = false;
+                button_Buy4.isEnabled = false;
                 label_Buy4.color = new Color(0.4f, 0.4f, 0.4f);
-                button_Buy5.GetComponent<UIButton>().isEnabled = false;
+                button_Buy5.isEnabled = false;
                 label_Buy5.color = new Color(0.4f, 0.4f, 0.4f);
-                button_Buy6.GetComponent<UIButton>().isEnabled = false;
+                button_Buy6.isEnabled = false;
                 label_Buy6.color = new Color(0.4f, 0.4f, 0.4f);
 
             }
 
             if (!AppStore.buying)
             {
-                button_Buy1.GetComponent<UIButton>().isEnabled = true;
+                button_Buy1.isEnabled = true;
                 label_Buy1.color = new Color(1f, 1f, 1f);
-                button_Buy2.GetComponent<UIButton>().isEnabled = true;
+                button_Buy2.isEnabled = true;
                 label_Buy2.color = new Color(1f, 1f, 1f);
-                button_Buy3.GetComponent<UIButton>().isEnabled = true;
+                button_Buy3.isEnabled = true;
                 label_Buy3.color = new Color(1f, 1f, 1f);
-                button_Buy4.GetComponent<UIButton>().isEnabled = true;
+                button_Buy4.isEnabled = true;
                 label_Buy4.color = new Color(1f, 1f, 1f);
-                button_Buy5.GetComponent<UIButton>().isEnabled = true;
+                button_Buy5.isEnabled = true;
                 label_Buy5.color = new Color(1f, 1f, 1f);
-                button_Buy6.GetComponent<UIButton>().isEnabled = true;
+                button_Buy6.isEnabled = true;
                 label_Buy6.color = new Color(1f, 1f, 1f);
             }
         }
