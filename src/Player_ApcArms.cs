@@ -22,8 +22,7 @@ public class Player_ApcArms : MonoBehaviour
 				num2 = 1;
 				num3 = UnityEngine.Random.Range(Lv / 10, Lv / 6);
 				num3 = Mathf.Clamp(num3, 1, 10);
-				int num4 = UnityEngine.Random.Range(1, 4);
-				num3 *= num4;
+				num3 *= UnityEngine.Random.Range(1, 4);
 				num3 = Mathf.Clamp(num3, 1, 40);
 				break;
 			case 2:

@@ -501,27 +501,23 @@ public class Fire_War : MonoBehaviour
         int NpcID_2 = Random.Range(1, Player_all.PlayerMax);
         if (NpcID_2 == NpcID_1)
         {
-            int NpcId_2 = Random.Range(2, 6);
-            NpcID_2 = Mathf.Clamp(10000 + NpcId_2, 10002, 10005);
+            NpcID_2 = Mathf.Clamp(10000 + Random.Range(2, 6), 10002, 10005);
         }
         int NpcID_3 = Random.Range(1, Player_all.PlayerMax);
         if (NpcID_3 == NpcID_1 || NpcID_3 == NpcID_2)
         {
-            int NpcId_3 = Random.Range(2, 6);
-            NpcID_3 = Mathf.Clamp(10000 + NpcId_3, 10002, 10005);
+            NpcID_3 = Mathf.Clamp(10000 + Random.Range(2, 6), 10002, 10005);
         }
         int NpcID_4 = Random.Range(1, Player_all.PlayerMax);
         if (NpcID_4 == NpcID_1 || NpcID_4 == NpcID_2 || NpcID_4 == NpcID_3)
         {
-            int NpcId_4 = Random.Range(2, 6);
-            NpcID_4 = Mathf.Clamp(10000 + NpcId_4, 10002, 10005);
+            NpcID_4 = Mathf.Clamp(10000 + Random.Range(2, 6), 10002, 10005);
 
         }
         int NpcID_5 = Random.Range(1, Player_all.PlayerMax);
         if (NpcID_5 == NpcID_1 || NpcID_5 == NpcID_2 || NpcID_5 == NpcID_3 || NpcID_5 == NpcID_4)
         {
-            int NpcId_5 = Random.Range(2, 6);
-            NpcID_5 = Mathf.Clamp(10000 + NpcId_5, 10002, 10005);
+            NpcID_5 = Mathf.Clamp(10000 + Random.Range(2, 6), 10002, 10005);
         }
         PlayerPrefs.SetInt("SeizePower_NpcID_1", NpcID_1);
         PlayerPrefs.SetInt("SeizePower_NpcID_2", NpcID_2);

@@ -1224,8 +1224,7 @@ public class Game : MonoBehaviour
     }
     public static void Intrusion_Escape()
     {
-        int ran = 1;
-        ran = UnityEngine.Random.Range(2, 5);
+        int ran = UnityEngine.Random.Range(2, 5);
         int v_Food = Mathf.Clamp((int)((30f + Resources_Food / 40f) * ran * (UnityEngine.Random.Range(0, 4) / 2f)), 0, Resources_Food);
         ran = UnityEngine.Random.Range(2, 5);
         int v_Iron = Mathf.Clamp((int)((20f + Resources_Iron / 40f) * ran * (UnityEngine.Random.Range(0, 4) / 2f)), 0, Resources_Iron);

@@ -119,11 +119,11 @@ public class UI_main : MonoBehaviour {
 
 
 		//	民忠 （人口减少）的变化
-		if(Game.Resources_Population_temp < 0){int Value = UnityEngine.Random.Range(0, 3);if( Value == 0){
+		if(Game.Resources_Population_temp < 0){if(UnityEngine.Random.Range(0, 3) == 0){
 				Game.Resources_Loyal -= Mathf.Clamp(UnityEngine.Random.Range(1, Mathf.Clamp((int)Mathf.Abs(PlayerPrefs.GetInt("Tax_value", 100) / 100f) * 2 - PlayerPrefs.GetInt("Charm_" + Player_all.Use_ID, 0) / 30, 2, 30)), 1, 20);
 			}}
 		//	民忠 （人口增加）的变化
-		if(Game.Resources_Population_temp > 0){int Value = UnityEngine.Random.Range(0, 3);if( Value == 0){
+		if(Game.Resources_Population_temp > 0){if(UnityEngine.Random.Range(0, 3) == 0){
 				Game.Resources_Loyal += Mathf.Clamp((int)(2 - Mathf.Abs(PlayerPrefs.GetInt("Tax_value", 100) / 100f) + PlayerPrefs.GetInt("Charm_" + Player_all.Use_ID, 0) / 20), 1, 10);
 			}}
 

@@ -342,8 +342,7 @@ public class UI_start : MonoBehaviour {
 			PlayerList_on = PlayerList_on.Remove(Num,1);//移除原来位置
 			PlayerList_on = PlayerList_on.Insert(Num, "1");//添加获得角色以定义表中将其加入2u
 			PlayerList_button.GetComponent<UI_start_PlayerList_button>().Num = Num;
-			GameObject child = NGUITools.AddChild(PlayerList_Grid_Tag,PlayerList_button);
-			Transform childTransform = child.transform;
+			NGUITools.AddChild(PlayerList_Grid_Tag,PlayerList_button);
 			PlayerList_ScrollView.ResetPosition();
 			PlayerList_Grid_Tag.GetComponent<UIGrid>().enabled = true;
 			Player_all.PlayerHave = Player_all.PlayerHave+1;

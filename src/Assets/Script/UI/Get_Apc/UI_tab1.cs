@@ -107,8 +107,7 @@ public class UI_tab1 : MonoBehaviour
 			UI_tab1_on = UI_tab1_on.Insert(Num, "1");
 			
 			UI_tab1_button.GetComponent<UI_tab1_button>().Num = Num;
-			GameObject Tp1 = NGUITools.AddChild(UI_tab1_Grid_Tag, UI_tab1_button);
-			Transform Tp2 = Tp1.transform;
+			NGUITools.AddChild(UI_tab1_Grid_Tag, UI_tab1_button);
 
 			UI_tab1_ScrollView.ResetPosition();
 			

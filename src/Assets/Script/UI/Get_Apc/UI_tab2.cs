@@ -92,8 +92,7 @@ public class UI_tab2 : MonoBehaviour {
 			UI_tab2_select_on = UI_tab2_select_on.Insert(Num, "1");
 		
 			UI_tab2_select_button.GetComponent<UI_tab2_select_button>().Num = Num;
-			GameObject Tp1 = NGUITools.AddChild(UI_tab2_select_Grid_Tag, UI_tab2_select_button);
-			Transform Tp2 = Tp1.transform;
+			NGUITools.AddChild(UI_tab2_select_Grid_Tag, UI_tab2_select_button);
 			
 			UI_tab2_select_ScrollView.ResetPosition();
 		

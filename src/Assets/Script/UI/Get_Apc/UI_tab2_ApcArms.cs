@@ -49,8 +49,7 @@ public class UI_tab2_ApcArms : MonoBehaviour
 		UI_tab2_ApcArms_button.GetComponent<UI_tab2_ApcArms_button>().Name = Name;
 		UI_tab2_ApcArms_button.GetComponent<UI_tab2_ApcArms_button>().SaveTagCsys = SaveTagCsys;
 		UI_tab2_ApcArms_button.GetComponent<UI_tab2_ApcArms_button>().TabNumList_temp = TabNumList;
-		GameObject Tp1 = NGUITools.AddChild(UI_tab2_ApcArms_Grid_Tag, UI_tab2_ApcArms_button);
-		Transform Tp2 = Tp1.transform;
+		NGUITools.AddChild(UI_tab2_ApcArms_Grid_Tag, UI_tab2_ApcArms_button);
 		 
 		UI_tab2_ApcArms_ScrollView.ResetPosition();
 
