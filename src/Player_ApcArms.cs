@@ -11,34 +11,34 @@ public class Player_ApcArms : MonoBehaviour
 
 	public static void NpcDeadGetArms(int Lv, int TempValue)
 	{
-		int num = UnityEngine.Random.Range(0, 100 / TempValue);
-		int num2 = UnityEngine.Random.Range(0, 50);
-		int num3 = 0;
-		if (num == 0)
+		int Drop_ran = UnityEngine.Random.Range(0, 100 / TempValue);
+		int Type = UnityEngine.Random.Range(0, 50);
+		int ID = 0;
+		if (Drop_ran == 0)
 		{
-			switch (num2)
+			switch (Type)
 			{
 			default:
-				num2 = 1;
-				num3 = UnityEngine.Random.Range(Lv / 10, Lv / 6);
-				num3 = Mathf.Clamp(num3, 1, 10);
-				num3 *= UnityEngine.Random.Range(1, 4);
-				num3 = Mathf.Clamp(num3, 1, 40);
+				Type = 1;
+				ID = UnityEngine.Random.Range(Lv / 10, Lv / 6);
+				ID = Mathf.Clamp(ID, 1, 10);
+				ID *= UnityEngine.Random.Range(1, 4);
+				ID = Mathf.Clamp(ID, 1, 40);
 				break;
 			case 2:
-				num3 = UnityEngine.Random.Range(Lv / 10, Lv / 6);
-				num3 = Mathf.Clamp(num3, 1, 10);
+				ID = UnityEngine.Random.Range(Lv / 10, Lv / 6);
+				ID = Mathf.Clamp(ID, 1, 10);
 				break;
 			case 3:
-				num3 = UnityEngine.Random.Range(Lv / 12, Lv / 8);
-				num3 = Mathf.Clamp(num3, 1, 10);
+				ID = UnityEngine.Random.Range(Lv / 12, Lv / 8);
+				ID = Mathf.Clamp(ID, 1, 10);
 				break;
 			case 4:
-				num3 = UnityEngine.Random.Range(Lv / 14, Lv / 9);
-				num3 = Mathf.Clamp(num3, 1, 10);
+				ID = UnityEngine.Random.Range(Lv / 14, Lv / 9);
+				ID = Mathf.Clamp(ID, 1, 10);
 				break;
 			}
-			Player_ApcArms.GetApcArms(num2, num3);
+			Player_ApcArms.GetApcArms(Type, ID);
 		}
 	}
 

@@ -6,7 +6,7 @@ public class TGSDK_obj : MonoBehaviour
 {
 	public static bool on=false;
     public static int ID;
-    private string username;
+    private string sceneId;
 
     void Start()
     {
@@ -32,7 +32,7 @@ public class TGSDK_obj : MonoBehaviour
         };
 
         TGSDK.Initialize ("YOUR_TGSDK_APP_ID");
-        username = "YOUR_TGSDK_AD_SCENE_ID";
+        sceneId = "YOUR_TGSDK_AD_SCENE_ID";
         Debug.Log("执行");
         PreloadAd ();
     }
@@ -47,13 +47,13 @@ public class TGSDK_obj : MonoBehaviour
         {
             Log("PreloadAdSuccessCallback : " + msg);
             
-            string[] array = Regex.Split(msg,",",RegexOptions.IgnoreCase);
-            foreach (string str in array)
+            string[] scenes = Regex.Split(msg,",",RegexOptions.IgnoreCase);
+            foreach (string scene in scenes)
             {
-                Log(string.Format("TGSDK Scene [{0}] Parameter [{1}] = {2}", str, "intParam", TGSDK.GetIntParameterFromAdScene(str, "intParam", -44)));
-                Log(string.Format("TGSDK Scene [{0}] Parameter [{1}] = {2}", str, "floatParam", TGSDK.GetFloatParameterFromAdScene(str, "floatParam", -44.44f)));
-                Log(string.Format("TGSDK Scene [{0}] Parameter [{1}] = {2}", str, "stringParam", TGSDK.GetStringParameterFromAdScene(str, "stringParam", "NONE")));
-                Log(string.Format("TGSDK Scene [{0}] Parameter [{1}] = {2}", str, "imageParam", TGSDK.GetStringParameterFromAdScene(str, "imageParam", "")));
+                Log(string.Format("TGSDK Scene [{0}] Parameter [{1}] = {2}", scene, "intParam", TGSDK.GetIntParameterFromAdScene(scene, "intParam", -44)));
+                Log(string.Format("TGSDK Scene [{0}] Parameter [{1}] = {2}", scene, "floatParam", TGSDK.GetFloatParameterFromAdScene(scene, "floatParam", -44.44f)));
+                Log(string.Format("TGSDK Scene [{0}] Parameter [{1}] = {2}", scene, "stringParam", TGSDK.GetStringParameterFromAdScene(scene, "stringParam", "NONE")));
+                Log(string.Format("TGSDK Scene [{0}] Parameter [{1}] = {2}", scene, "imageParam", TGSDK.GetStringParameterFromAdScene(scene, "imageParam", "")));
             }
             
         };
@@ -124,25 +124,23 @@ public class TGSDK_obj : MonoBehaviour
 
     public void ShowAd ()
     {
-        string username = this.username;
-        if (TGSDK.CouldShowAd (username))
+        if (TGSDK.CouldShowAd (sceneId))
         {
-            var imgPath = TGSDK.GetCPImagePath(username);
+            var imgPath = TGSDK.GetCPImagePath(sceneId);
             if( imgPath != null )
             {
                 Log("cpImagePath : " + imgPath);
-                TGSDK.ShowCPView(username);
-                TGSDK.ReportCPClose (username);
+                TGSDK.ShowCPView(sceneId);
+                TGSDK.ReportCPClose (sceneId);
             }
 
             
-            TGSDK.ShowAd(username);
+            TGSDK.ShowAd(sceneId);
         }
     }
 
     public void ShowTestView()
     {
-        string username = this.username;
-        TGSDK.ShowTestView(username);
+        TGSDK.ShowTestView(sceneId);
     }
 }

@@ -94,65 +94,65 @@ public class Fire_Obj : MonoBehaviour {
 		Fire.Say (Game.Color_Blue + Name + "：发动" + PlayerPrefs.GetString ("Skill_Name_" + ID, "-"));
 	}
 	void TroopsUp (int Lv) {//恢复兵力
-		int Arms_Incode = 0;
+		int Troops_Recover = 0;
 		switch (Num) {
 		case 1:
-			Arms_Incode = Mathf.Clamp (Lv * 50 + (int)(Fire.ApcBefore_1 / (20f / Lv)), 0, Fire.ApcBefore_1 - Player_Arms.Arms_Troops_1);
-			Player_Arms.Arms_Troops_1 = Mathf.Clamp (Player_Arms.Arms_Troops_1 + Arms_Incode, 0, Player_Arms.Arms_TroopsMax_1);
-			Game.Resources_TroopsAll = Mathf.Clamp (Game.Resources_TroopsAll + Arms_Incode, 0, Game.Resources_TroopsAllMax);
+			Troops_Recover = Mathf.Clamp (Lv * 50 + (int)(Fire.ApcBefore_1 / (20f / Lv)), 0, Fire.ApcBefore_1 - Player_Arms.Arms_Troops_1);
+			Player_Arms.Arms_Troops_1 = Mathf.Clamp (Player_Arms.Arms_Troops_1 + Troops_Recover, 0, Player_Arms.Arms_TroopsMax_1);
+			Game.Resources_TroopsAll = Mathf.Clamp (Game.Resources_TroopsAll + Troops_Recover, 0, Game.Resources_TroopsAllMax);
 			Fire.Effect_Instantiate (Fire.Tag_Pos_1, 9);
 			break;
 		case 2:
-			Arms_Incode = Mathf.Clamp (Lv * 50 + (int)(Fire.ApcBefore_2 / (20f / Lv)), 0, Fire.ApcBefore_2 - Player_Arms.Arms_Troops_2);
-			Player_Arms.Arms_Troops_2 = Mathf.Clamp (Player_Arms.Arms_Troops_2 + Arms_Incode, 0, Player_Arms.Arms_TroopsMax_2);
-			Game.Resources_TroopsAll = Mathf.Clamp (Game.Resources_TroopsAll + Arms_Incode, 0, Game.Resources_TroopsAllMax);
+			Troops_Recover = Mathf.Clamp (Lv * 50 + (int)(Fire.ApcBefore_2 / (20f / Lv)), 0, Fire.ApcBefore_2 - Player_Arms.Arms_Troops_2);
+			Player_Arms.Arms_Troops_2 = Mathf.Clamp (Player_Arms.Arms_Troops_2 + Troops_Recover, 0, Player_Arms.Arms_TroopsMax_2);
+			Game.Resources_TroopsAll = Mathf.Clamp (Game.Resources_TroopsAll + Troops_Recover, 0, Game.Resources_TroopsAllMax);
 			Fire.Effect_Instantiate (Fire.Tag_Pos_2, 9);
 			break;
 		case 3:
-			Arms_Incode = Mathf.Clamp (Lv * 50 + (int)(Fire.ApcBefore_3 / (20f / Lv)), 0, Fire.ApcBefore_3 - Player_Arms.Arms_Troops_3);
-			Player_Arms.Arms_Troops_3 = Mathf.Clamp (Player_Arms.Arms_Troops_3 + Arms_Incode, 0, Player_Arms.Arms_TroopsMax_3);
-			Game.Resources_TroopsAll = Mathf.Clamp (Game.Resources_TroopsAll + Arms_Incode, 0, Game.Resources_TroopsAllMax);
+			Troops_Recover = Mathf.Clamp (Lv * 50 + (int)(Fire.ApcBefore_3 / (20f / Lv)), 0, Fire.ApcBefore_3 - Player_Arms.Arms_Troops_3);
+			Player_Arms.Arms_Troops_3 = Mathf.Clamp (Player_Arms.Arms_Troops_3 + Troops_Recover, 0, Player_Arms.Arms_TroopsMax_3);
+			Game.Resources_TroopsAll = Mathf.Clamp (Game.Resources_TroopsAll + Troops_Recover, 0, Game.Resources_TroopsAllMax);
 			Fire.Effect_Instantiate (Fire.Tag_Pos_3, 9);
 			break;
 		case 4:
-			Arms_Incode = Mathf.Clamp (Lv * 50 + (int)(Fire.ApcBefore_4 / (20f / Lv)), 0, Fire.ApcBefore_4 - Player_Arms.Arms_Troops_4);
-			Player_Arms.Arms_Troops_4 = Mathf.Clamp (Player_Arms.Arms_Troops_4 + Arms_Incode, 0, Player_Arms.Arms_TroopsMax_4);
-			Game.Resources_TroopsAll = Mathf.Clamp (Game.Resources_TroopsAll + Arms_Incode, 0, Game.Resources_TroopsAllMax);
+			Troops_Recover = Mathf.Clamp (Lv * 50 + (int)(Fire.ApcBefore_4 / (20f / Lv)), 0, Fire.ApcBefore_4 - Player_Arms.Arms_Troops_4);
+			Player_Arms.Arms_Troops_4 = Mathf.Clamp (Player_Arms.Arms_Troops_4 + Troops_Recover, 0, Player_Arms.Arms_TroopsMax_4);
+			Game.Resources_TroopsAll = Mathf.Clamp (Game.Resources_TroopsAll + Troops_Recover, 0, Game.Resources_TroopsAllMax);
 			Fire.Effect_Instantiate (Fire.Tag_Pos_4, 9);
 			break;
 		case 5:
-			Arms_Incode = Mathf.Clamp (Lv * 50 + (int)(Fire.ApcBefore_5 / (20f / Lv)), 0, Fire.ApcBefore_5 - Player_Arms.Arms_Troops_5);
-			Player_Arms.Arms_Troops_5 = Mathf.Clamp (Player_Arms.Arms_Troops_5 + Arms_Incode, 0, Player_Arms.Arms_TroopsMax_5);
-			Game.Resources_TroopsAll = Mathf.Clamp (Game.Resources_TroopsAll + Arms_Incode, 0, Game.Resources_TroopsAllMax);
+			Troops_Recover = Mathf.Clamp (Lv * 50 + (int)(Fire.ApcBefore_5 / (20f / Lv)), 0, Fire.ApcBefore_5 - Player_Arms.Arms_Troops_5);
+			Player_Arms.Arms_Troops_5 = Mathf.Clamp (Player_Arms.Arms_Troops_5 + Troops_Recover, 0, Player_Arms.Arms_TroopsMax_5);
+			Game.Resources_TroopsAll = Mathf.Clamp (Game.Resources_TroopsAll + Troops_Recover, 0, Game.Resources_TroopsAllMax);
 			Fire.Effect_Instantiate (Fire.Tag_Pos_5, 9);
 			break;
 		case 11:
-			Arms_Incode = Mathf.Clamp (Lv * 50 + (int)(Npc_Arms.Arms_TroopsMax_1 / (20f / Lv)), 0, Npc_Arms.Arms_TroopsMax_1 - Npc_Arms.Arms_Troops_1);
-			Npc_Arms.Arms_Troops_1 = Mathf.Clamp (Npc_Arms.Arms_Troops_1 + Arms_Incode, 0, Npc_Arms.Arms_TroopsMax_1);
+			Troops_Recover = Mathf.Clamp (Lv * 50 + (int)(Npc_Arms.Arms_TroopsMax_1 / (20f / Lv)), 0, Npc_Arms.Arms_TroopsMax_1 - Npc_Arms.Arms_Troops_1);
+			Npc_Arms.Arms_Troops_1 = Mathf.Clamp (Npc_Arms.Arms_Troops_1 + Troops_Recover, 0, Npc_Arms.Arms_TroopsMax_1);
 			Fire.Effect_Instantiate (Fire.Tag_Pos_11, 9);
 			break;
 		case 12:
-			Arms_Incode = Mathf.Clamp (Lv * 50 + (int)(Npc_Arms.Arms_TroopsMax_2 / (20f / Lv)), 0, Npc_Arms.Arms_TroopsMax_2 - Npc_Arms.Arms_Troops_2);
-			Npc_Arms.Arms_Troops_2 = Mathf.Clamp (Npc_Arms.Arms_Troops_2 + Arms_Incode, 0, Npc_Arms.Arms_TroopsMax_2);
+			Troops_Recover = Mathf.Clamp (Lv * 50 + (int)(Npc_Arms.Arms_TroopsMax_2 / (20f / Lv)), 0, Npc_Arms.Arms_TroopsMax_2 - Npc_Arms.Arms_Troops_2);
+			Npc_Arms.Arms_Troops_2 = Mathf.Clamp (Npc_Arms.Arms_Troops_2 + Troops_Recover, 0, Npc_Arms.Arms_TroopsMax_2);
 			Fire.Effect_Instantiate (Fire.Tag_Pos_12, 9);
 			break;
 		case 13:
-			Arms_Incode = Mathf.Clamp (Lv * 50 + (int)(Npc_Arms.Arms_TroopsMax_3 / (20f / Lv)), 0, Npc_Arms.Arms_TroopsMax_3 - Npc_Arms.Arms_Troops_3);
-			Npc_Arms.Arms_Troops_3 = Mathf.Clamp (Npc_Arms.Arms_Troops_3 + Arms_Incode, 0, Npc_Arms.Arms_TroopsMax_3);
+			Troops_Recover = Mathf.Clamp (Lv * 50 + (int)(Npc_Arms.Arms_TroopsMax_3 / (20f / Lv)), 0, Npc_Arms.Arms_TroopsMax_3 - Npc_Arms.Arms_Troops_3);
+			Npc_Arms.Arms_Troops_3 = Mathf.Clamp (Npc_Arms.Arms_Troops_3 + Troops_Recover, 0, Npc_Arms.Arms_TroopsMax_3);
 			Fire.Effect_Instantiate (Fire.Tag_Pos_13, 9);
 			break;
 		case 14:
-			Arms_Incode = Mathf.Clamp (Lv * 50 + (int)(Npc_Arms.Arms_TroopsMax_4 / (20f / Lv)), 0, Npc_Arms.Arms_TroopsMax_4 - Npc_Arms.Arms_Troops_4);
-			Npc_Arms.Arms_Troops_4 = Mathf.Clamp (Npc_Arms.Arms_Troops_4 + Arms_Incode, 0, Npc_Arms.Arms_TroopsMax_4);
+			Troops_Recover = Mathf.Clamp (Lv * 50 + (int)(Npc_Arms.Arms_TroopsMax_4 / (20f / Lv)), 0, Npc_Arms.Arms_TroopsMax_4 - Npc_Arms.Arms_Troops_4);
+			Npc_Arms.Arms_Troops_4 = Mathf.Clamp (Npc_Arms.Arms_Troops_4 + Troops_Recover, 0, Npc_Arms.Arms_TroopsMax_4);
 			Fire.Effect_Instantiate (Fire.Tag_Pos_14, 9);
 			break;
 		case 15:
-			Arms_Incode = Mathf.Clamp (Lv * 50 + (int)(Npc_Arms.Arms_TroopsMax_5 / (20f / Lv)), 0, Npc_Arms.Arms_TroopsMax_5 - Npc_Arms.Arms_Troops_5);
-			Npc_Arms.Arms_Troops_5 = Mathf.Clamp (Npc_Arms.Arms_Troops_5 + Arms_Incode, 0, Npc_Arms.Arms_TroopsMax_5);
+			Troops_Recover = Mathf.Clamp (Lv * 50 + (int)(Npc_Arms.Arms_TroopsMax_5 / (20f / Lv)), 0, Npc_Arms.Arms_TroopsMax_5 - Npc_Arms.Arms_Troops_5);
+			Npc_Arms.Arms_Troops_5 = Mathf.Clamp (Npc_Arms.Arms_Troops_5 + Troops_Recover, 0, Npc_Arms.Arms_TroopsMax_5);
 			Fire.Effect_Instantiate (Fire.Tag_Pos_15, 9);
 			break;
 		}
-		Fire.Say (Game.Color_Green + Name + "回复 " + Arms_Incode + " 兵力");
+		Fire.Say (Game.Color_Green + Name + "回复 " + Troops_Recover + " 兵力");
 	}
 	void Hit_on (int Hit_Atk, int Type, int TagID, int Effect) {
 		if (TagID == 0) {

@@ -564,7 +564,7 @@ public class Game : MonoBehaviour
         Resources_TroopsSurplus = Mathf.Clamp((Resources_TroopsAll) - (Player_Arms.Arms_Troops_1 + Player_Arms.Arms_Troops_2 + Player_Arms.Arms_Troops_3 + Player_Arms.Arms_Troops_4 + Player_Arms.Arms_Troops_5), 0, 999999999);
 
         //回调计算======================
-        if (ReTurn == true)                //调用一次，设为false，满足回调需求 Step1 ReTurn
+        if (ReTurn == true)                //调用一次，设为false，满足回调需求
         {
             ReTurn = false;
 
@@ -1163,20 +1163,20 @@ public class Game : MonoBehaviour
     private void GetLargess()
     {
         int Charm_int = PlayerPrefs.GetInt("Charm_" + Player_all.Use_ID, 0);
-        int Calss_Int = PlayerPrefs.GetInt("Lv_" + Player_all.Use_ID, 1);
+        int Class_Int = PlayerPrefs.GetInt("Lv_" + Player_all.Use_ID, 1);
         string str = string.Empty;
         string str1 = string.Empty;
         string str2 = string.Empty;
         string str3 = string.Empty;
         string str4 = string.Empty;
 
-        int v_Gold = (int)(10 * Charm_int * Calss_Int / 10.0f);
-        int v_Food = (int)(30 * Charm_int * Calss_Int / 10.0f);
-        int v_Iron = (int)(20 * Charm_int * Calss_Int / 10.0f);
-        int v_Stone = (int)(30 * Charm_int * Calss_Int / 10.0f);
-        int v_Cloth = (int)(15 * Charm_int * Calss_Int / 10.0f);
-        int v_Skin = (int)(12 * Charm_int * Calss_Int / 10.0f);
-        int v_Wood = (int)(50 * Charm_int * Calss_Int / 10.0f);
+        int v_Gold = (int)(10 * Charm_int * Class_Int / 10.0f);
+        int v_Food = (int)(30 * Charm_int * Class_Int / 10.0f);
+        int v_Iron = (int)(20 * Charm_int * Class_Int / 10.0f);
+        int v_Stone = (int)(30 * Charm_int * Class_Int / 10.0f);
+        int v_Cloth = (int)(15 * Charm_int * Class_Int / 10.0f);
+        int v_Skin = (int)(12 * Charm_int * Class_Int / 10.0f);
+        int v_Wood = (int)(50 * Charm_int * Class_Int / 10.0f);
 
         int ran = UnityEngine.Random.Range(0, 20);
 

@@ -54,7 +54,7 @@ public class UI_PlayerView_recruit : MonoBehaviour {
 
 			label_recruitNO.text = Game.Color_Red + Mathf.Clamp((int)(Game.RecruitNO_timer/60%60),0,59).ToString("00") + ":" + Mathf.Clamp((int)(Game.RecruitNO_timer%60),0,59).ToString("00") + Game.Color_Grey + "   后将自动离开";
 		#endregion
-		#region Recuritment
+		#region Recruitment
 
 			//招募是
 			if(RecruitYES_on && Game.Gold >= Recruit_Gold)

@@ -313,23 +313,23 @@ public class UI_start : MonoBehaviour {
     }
 	public static void GetPlayer(){
         if (Game.Soul >= Player_all.PlayerHave * 2&& Player_all.PlayerHave<Player_all.PlayerMax) {
-			int num=Random.Range(1,Player_all.PlayerMax+1);
-            int num2 = Mathf.Clamp(PlayerList_on.IndexOf("0",1),1,(Player_all.PlayerMax));
-			if(PlayerList_on.Substring(num,1)=="0"){
+			int Random_ID=Random.Range(1,Player_all.PlayerMax+1);
+            int Free_ID = Mathf.Clamp(PlayerList_on.IndexOf("0",1),1,(Player_all.PlayerMax));
+			if(PlayerList_on.Substring(Random_ID,1)=="0"){
                 Game.Soul = Game.Soul - (Player_all.PlayerHave * 2);
                 PlayerPrefs.SetInt ("Soul", Game.Soul);
-                AddPlayerList (num);
-                PlayerPrefs.SetInt ("Have_" + num, 1);
+                AddPlayerList (Random_ID);
+                PlayerPrefs.SetInt ("Have_" + Random_ID, 1);
                 Panel_tip_on = true;
-                label_tip_text = "获得 "+Game.Color_Yellow+PlayerPrefs.GetString ("Name_" + num);
+                label_tip_text = "获得 "+Game.Color_Yellow+PlayerPrefs.GetString ("Name_" + Random_ID);
 			}
-            else if(PlayerList_on.Substring(num2,1)=="0"&&num2!=0){
+            else if(PlayerList_on.Substring(Free_ID,1)=="0"&&Free_ID!=0){
                 Game.Soul = Game.Soul - (Player_all.PlayerHave * 2);
                 PlayerPrefs.SetInt ("Soul", Game.Soul);
-                AddPlayerList (num2);
-                PlayerPrefs.SetInt ("Have_" + num2, 1);
+                AddPlayerList (Free_ID);
+                PlayerPrefs.SetInt ("Have_" + Free_ID, 1);
                 Panel_tip_on = true;
-                label_tip_text = "获得 "+Game.Color_Yellow+PlayerPrefs.GetString ("Name_" + num2);
+                label_tip_text = "获得 "+Game.Color_Yellow+PlayerPrefs.GetString ("Name_" + Free_ID);
             }
             else{
 				GetPlayer();
